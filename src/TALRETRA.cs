@@ -3,6 +3,7 @@ namespace TALRETRA
     using System;
     using System.Runtime.CompilerServices;
     using LiquidTechnologies.Runtime;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "REVISION-TYPE", "http://www.asam.net/xml", true, false, false)]
     public partial class REVISION_TYPE :  fibex4flexrayLib.XmlCommonBase

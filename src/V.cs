@@ -2,7 +2,7 @@ namespace TALRETRA
 {
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using fibex4flexrayLib;
 
     ///<summary>

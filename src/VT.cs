@@ -1,7 +1,7 @@
 namespace TALRETRA
 {
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using fibex4flexrayLib;
 
     ///<summary>

@@ -1,0 +1,157 @@
+// Stand-in for the vendor runtime LiquidTechnologies.Runtime (Liquid XML Data Binder), which no registry serves.
+// Written from the callers in src/: the collections behind repeated elements, with their occurrence bounds.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace LiquidTechnologies.Runtime
+{
+	/// <summary>Base of the collections: raises OnCollectionChange when an item is added or the collection is cleared.</summary>
+	public abstract class XmlCollectionBase
+	{
+		public delegate void OnCollectionChangeEvent(object sender, EventArgs e);
+
+		public event OnCollectionChangeEvent OnCollectionChange;
+
+		protected void RaiseCollectionChange()
+		{
+			if (OnCollectionChange != null)
+				OnCollectionChange(this, EventArgs.Empty);
+		}
+	}
+
+	/// <summary>A list of the items of one repeated element, between minOccurs and maxOccurs (-1: unbounded).</summary>
+	public abstract class XmlTemplatedCollectionBase<T> : XmlCollectionBase, IEnumerable<T>
+	{
+		private readonly List<T> m_items = new List<T>();
+		internal readonly string m_elementName;
+		internal readonly string m_targetNamespace;
+		internal readonly int m_minOccurs;
+		internal readonly int m_maxOccurs;
+
+		protected XmlTemplatedCollectionBase(string elementName, string targetNamespace, int minOccurs, int maxOccurs)
+		{
+			m_elementName = elementName;
+			m_targetNamespace = targetNamespace;
+			m_minOccurs = minOccurs;
+			m_maxOccurs = maxOccurs;
+		}
+
+		/// <summary>Adds an item; a collection that holds maxOccurs items takes no more.</summary>
+		public void Add(T item)
+		{
+			if (m_maxOccurs >= 0 && m_items.Count >= m_maxOccurs)
+				throw new LtInvalidStateException("The collection " + m_elementName + " can hold no more than " + m_maxOccurs + " items");
+			OnAdd(item);
+			m_items.Add(item);
+			RaiseCollectionChange();
+		}
+
+		public void Clear()
+		{
+			m_items.Clear();
+			RaiseCollectionChange();
+		}
+
+		public int Count
+		{
+			get { return m_items.Count; }
+		}
+
+		public T this[int index]
+		{
+			get { return m_items[index]; }
+		}
+
+		public IEnumerator<T> GetEnumerator()
+		{
+			return m_items.GetEnumerator();
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return GetEnumerator();
+		}
+
+		internal virtual void OnAdd(T item)
+		{
+		}
+	}
+
+	/// <summary>A collection of generated objects; each added item takes the collection's element name.</summary>
+	public class XmlCollection<T> : XmlTemplatedCollectionBase<T> where T : XmlObjectBase
+	{
+		internal readonly bool m_isPseudoElement;
+
+		public XmlCollection(string elementName, string targetNamespace, int minOccurs, int maxOccurs, bool isPseudoElement)
+			: base(elementName, targetNamespace, minOccurs, maxOccurs)
+		{
+			m_isPseudoElement = isPseudoElement;
+		}
+
+		internal override void OnAdd(T item)
+		{
+			if (item != null && !m_isPseudoElement)
+				item.SetElementName(item, m_elementName);
+		}
+	}
+
+	/// <summary>A collection of an abstract element, whose items the class factory method creates from xsi:type.</summary>
+	public class XmlAbstractCollection<T> : XmlTemplatedCollectionBase<T> where T : XmlObjectInterface
+	{
+		internal readonly Type m_classFactoryType;
+		internal readonly string m_createObjectMethod;
+
+		public XmlAbstractCollection(string elementName, string targetNamespace, int minOccurs, int maxOccurs, Type classFactoryType, string createObjectMethod)
+			: base(elementName, targetNamespace, minOccurs, maxOccurs)
+		{
+			m_classFactoryType = classFactoryType;
+			m_createObjectMethod = createObjectMethod;
+		}
+
+		internal override void OnAdd(T item)
+		{
+			if (item != null)
+				item.GetBase().SetElementName(item.GetBase(), m_elementName);
+		}
+	}
+
+	/// <summary>A collection of enumeration values, written through the enumeration class's ToString and FromString methods.</summary>
+	public class XmlEnumCollection<T> : XmlTemplatedCollectionBase<T>
+	{
+		internal readonly Type m_enumClass;
+		internal readonly string m_fromStringMethod;
+		internal readonly string m_toStringMethod;
+
+		public XmlEnumCollection(string elementName, string targetNamespace, int minOccurs, int maxOccurs, Type enumClass, string fromStringMethod, string toStringMethod)
+			: base(elementName, targetNamespace, minOccurs, maxOccurs)
+		{
+			m_enumClass = enumClass;
+			m_fromStringMethod = fromStringMethod;
+			m_toStringMethod = toStringMethod;
+		}
+	}
+
+	/// <summary>A collection of simple values, each checked against the facets.</summary>
+	public class XmlTypeCollection<T> : XmlTemplatedCollectionBase<T>
+	{
+		internal readonly Conversions.ConversionType m_dataType;
+		internal readonly WhitespaceUtils.WhitespaceRule m_whitespaceRule;
+		internal readonly PrimitiveRestrictions m_restrictions;
+
+		public XmlTypeCollection(string elementName, string targetNamespace, Conversions.ConversionType dataType, int minOccurs, int maxOccurs,
+			string formatOverride, WhitespaceUtils.WhitespaceRule whitespaceRule, PrimitiveRestrictions restrictions)
+			: base(elementName, targetNamespace, minOccurs, maxOccurs)
+		{
+			m_dataType = dataType;
+			m_whitespaceRule = whitespaceRule;
+			m_restrictions = restrictions;
+		}
+
+		internal override void OnAdd(T item)
+		{
+			if (m_restrictions != null)
+				m_restrictions.Check(item, m_elementName);
+		}
+	}
+}
