@@ -8,6 +8,20 @@ namespace TALRETRA {
 	/// <summary>Container for the Schema complexType UNIT-SPEC</summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UNIT-SPEC", "http://www.asam.net/xml", true, false, false)]
 	public class UNIT_SPEC : XmlCommonBase {
+		/// <summary>
+		/// Constructs a default XmlObject for the 'UNIT-SPEC' element.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public UNIT_SPEC() : this("UNIT-SPEC") {
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'UNIT-SPEC' type.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public UNIT_SPEC(string elementName) : base(elementName) {
+		}
+
 		#region Private Instance data members
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected PHYSICAL_DIMENSIONS m_PHYSICAL_DIMENSIONS;
@@ -144,6 +158,20 @@ namespace TALRETRA {
 	/// <summary>Container for the Schema complexType UNIT-REFS</summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UNIT-REFS", "http://www.asam.net/xml", true, false, false)]
 	public class UNIT_REFS : XmlCommonBase {
+		/// <summary>
+		/// Constructs a default XmlObject for the 'UNIT-REFS' element.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public UNIT_REFS() : this("UNIT-REFS") {
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'UNIT-REFS' type.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public UNIT_REFS(string elementName) : base(elementName) {
+		}
+
 		#region Private Instance data members
 		protected XmlObjectCollection<UNIT_REF> m_UNIT_REF;
 		#endregion
@@ -202,6 +230,20 @@ namespace TALRETRA {
 	/// <summary>Container for the Schema complexType UNITS</summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UNITS", "http://www.asam.net/xml", true, false, false)]
 	public class UNITS : XmlCommonBase {
+		/// <summary>
+		/// Constructs a default XmlObject for the 'UNITS' element.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public UNITS() : this("UNITS") {
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'UNITS' type.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public UNITS(string elementName) : base(elementName) {
+		}
+
 		#region Private Instance data members
 		protected XmlObjectCollection<UNIT> m_UNIT;
 		#endregion

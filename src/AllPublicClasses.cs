@@ -13,6 +13,20 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"ORDERED-SIGNAL", @"http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class ORDERED_SIGNAL : fibex4flexrayLib.XmlCommonBase
 	{
+	    /// <summary>
+	    /// Constructs a default XmlObject for the 'ORDERED-SIGNAL' element.
+	    /// </summary>
+	    public ORDERED_SIGNAL() : this("ORDERED-SIGNAL")
+	    {
+	    }
+
+	    /// <summary>
+	    /// Constructs a XmlObject for an element with a given name for the 'ORDERED-SIGNAL' type.
+	    /// </summary>
+	    public ORDERED_SIGNAL(string elementName) : base(elementName)
+	    {
+	    }
+
 	
 	    #region Private/Protected Member Variables
 	    
@@ -148,6 +162,20 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"ORDERED-SIGNALS", @"http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class ORDERED_SIGNALS : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'ORDERED-SIGNALS' element.
+		/// </summary>
+		public ORDERED_SIGNALS() : this("ORDERED-SIGNALS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'ORDERED-SIGNALS' type.
+		/// </summary>
+		public ORDERED_SIGNALS(string elementName) : base(elementName)
+		{
+		}
+
 	
 
 		#region Private/Protected Member Variables
@@ -232,6 +260,20 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, @"ORDERED-SIGNAL_Choice", @"http://www.asam.net/xml/fbx", false, false, false)]
 	public partial class ORDERED_SIGNAL_Choice : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'ORDERED-SIGNAL_Choice' element.
+		/// </summary>
+		public ORDERED_SIGNAL_Choice() : this("ORDERED-SIGNAL_Choice")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'ORDERED-SIGNAL_Choice' type.
+		/// </summary>
+		public ORDERED_SIGNAL_Choice(string elementName) : base(elementName)
+		{
+		}
+
 
 		#region Private/Protected Member Variables
 		

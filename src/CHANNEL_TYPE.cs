@@ -10,6 +10,16 @@ namespace flexray
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, "CHANNEL-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
 	public partial class CHANNEL_TYPE : fibex4flexrayLib.XmlCommonBase, fx.ICHANNEL_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, fx.IREVISED_ELEMENT_TYPE, fx.INAMED_ELEMENT_TYPE
 	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CHANNEL_TYPE() : this("CHANNEL-TYPE")
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CHANNEL_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

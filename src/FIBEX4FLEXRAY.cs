@@ -4,6 +4,16 @@ namespace TALRETRA
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)1, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "COMPU-DEFAULT-VALUE", "http://www.asam.net/xml", true, false, false)]
     public partial class COMPU_DEFAULT_VALUE : fibex4flexrayLib.XmlCommonBase
     {
+        [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPU_DEFAULT_VALUE() : this("COMPU-DEFAULT-VALUE")
+        {
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPU_DEFAULT_VALUE(string elementName) : base(elementName)
+        {
+        }
+
         protected double? m_V;
         protected string m_VT;
         protected string _validElement;
@@ -114,6 +124,16 @@ namespace TALRETRA
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "COMPU-DENOMINATOR", "http://www.asam.net/xml", true, false, false)]
     public partial class COMPU_DENOMINATOR : fibex4flexrayLib.XmlCommonBase
     {
+        [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPU_DENOMINATOR() : this("COMPU-DENOMINATOR")
+        {
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPU_DENOMINATOR(string elementName) : base(elementName)
+        {
+        }
+
         protected fibex4flexrayLib.XmlSimpleTypeCollection<double> m_V;
 
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -170,6 +190,16 @@ namespace TALRETRA
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "COMPU-INTERNAL-TO-PHYS", "http://www.asam.net/xml", true, false, false)]
     public partial class COMPU_INTERNAL_TO_PHYS : fibex4flexrayLib.XmlCommonBase
     {
+        [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPU_INTERNAL_TO_PHYS() : this("COMPU-INTERNAL-TO-PHYS")
+        {
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPU_INTERNAL_TO_PHYS(string elementName) : base(elementName)
+        {
+        }
+
         protected COMPU_SCALES m_COMPU_SCALES;
         protected COMPU_DEFAULT_VALUE m_COMPU_DEFAULT_VALUE;
 

@@ -4,7 +4,11 @@ namespace fx
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PDU-INSTANCE-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public class PDU_INSTANCE_TYPE : global::fibex4flexrayLib.XmlCommonBase, fx.IGENERIC_PDU_INSTANCE_TYPE
 	{
-		internal PDU_INSTANCE_TYPE(string _elementName) : 
+		public PDU_INSTANCE_TYPE() : this("PDU-INSTANCE-TYPE")
+		{
+		}
+
+		public PDU_INSTANCE_TYPE(string _elementName) : 
 				base(_elementName)
 		{
 			this.Init();
@@ -181,7 +185,11 @@ namespace fx
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "PDU-INSTANCE-TYPE_Type_Seq_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
 	public class PDU_INSTANCE_TYPE_Type_Seq_Choice : global::fibex4flexrayLib.XmlCommonBase
 	{
-		internal PDU_INSTANCE_TYPE_Type_Seq_Choice(string _elementName) : 
+		public PDU_INSTANCE_TYPE_Type_Seq_Choice() : this("PDU-INSTANCE-TYPE_Type_Seq_Choice")
+		{
+		}
+
+		public PDU_INSTANCE_TYPE_Type_Seq_Choice(string _elementName) : 
 				base(_elementName)
 		{
 			this.Init();
@@ -305,7 +313,11 @@ namespace fx
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PDU-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 	public class PDU_REF : global::fibex4flexrayLib.XmlCommonBase
 	{
-		internal PDU_REF(string _elementName) : 
+		public PDU_REF() : this("PDU-REF")
+		{
+		}
+
+		public PDU_REF(string _elementName) : 
 				base(_elementName)
 		{
 			this.Init();

@@ -6,6 +6,16 @@ namespace fx
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "PDU-REQ-TYPE_Choice", "http://www.asam.net/xml/fbx" , false, false, false)]
 public partial class PDU_REQ_TYPE_Choice : XmlCommonBase
 {
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public PDU_REQ_TYPE_Choice() : this("PDU-REQ-TYPE_Choice")
+    {
+    }
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public PDU_REQ_TYPE_Choice(string elementName) : base(elementName)
+    {
+    }
+
     #region Fields
     protected PDU_REQ_DIRECTION_TYPE                 m_OUTPUT;
     protected PDU_REQ_TYPE_Choice_Seq                m_PDU_REQ_TYPE_Choice_Seq;

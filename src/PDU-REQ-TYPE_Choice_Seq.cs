@@ -6,6 +6,16 @@ namespace fx
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "PDU-REQ-TYPE_Choice_Seq", "http://www.asam.net/xml/fbx" , false, false, false)]
 public partial class PDU_REQ_TYPE_Choice_Seq : XmlCommonBase
 {
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public PDU_REQ_TYPE_Choice_Seq() : this("PDU-REQ-TYPE_Choice_Seq")
+    {
+    }
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public PDU_REQ_TYPE_Choice_Seq(string elementName) : base(elementName)
+    {
+    }
+
     #region Fields
     protected PDU_REQ_DIRECTION_TYPE                 m_INPUT;
     protected PDU_REQ_DIRECTION_TYPE                 m_OUTPUT;

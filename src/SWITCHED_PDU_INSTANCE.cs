@@ -7,6 +7,16 @@ namespace fx
     [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SWITCHED-PDU-INSTANCE", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class SWITCHED_PDU_INSTANCE : fibex4flexrayLib.XmlCommonBase, IGENERIC_PDU_INSTANCE_TYPE, XmlObjectInterface, System.ICloneable
     { 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SWITCHED_PDU_INSTANCE() : this("SWITCHED-PDU-INSTANCE")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SWITCHED_PDU_INSTANCE(string elementName) : base(elementName)
+        {
+        }
+
         protected string m_ID;
         protected PDU_REF m_PDU_REF;
         protected MANUFACTURER_PDU_INSTANCE_EXTENSION m_MANUFACTURER_EXTENSION;

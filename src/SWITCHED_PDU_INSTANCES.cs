@@ -7,6 +7,16 @@ namespace fx
     [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SWITCHED-PDU-INSTANCES", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SWITCHED_PDU_INSTANCES : fibex4flexrayLib.XmlCommonBase
     { 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SWITCHED_PDU_INSTANCES() : this("SWITCHED-PDU-INSTANCES")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SWITCHED_PDU_INSTANCES(string elementName) : base(elementName)
+        {
+        }
+
         protected fibex4flexrayLib.XmlObjectCollection<SWITCHED_PDU_INSTANCE> m_SWITCHED_PDU_INSTANCE;
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,6 +7,16 @@ namespace fx
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "SWITCH_Type_Seq_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
     public partial class SWITCH_Type_Seq_Choice : fibex4flexrayLib.XmlCommonBase
     { 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SWITCH_Type_Seq_Choice() : this("SWITCH_Type_Seq_Choice")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SWITCH_Type_Seq_Choice(string elementName) : base(elementName)
+        {
+        }
+
         protected SIGNAL_INSTANCE_TYPE_Choice_Seq m_SIGNAL_INSTANCE_TYPE_Choice_Seq;
         protected System.Nullable <ushort> m_SEQUENCE_NUMBER;
 

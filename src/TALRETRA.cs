@@ -8,6 +8,22 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "REVISION-TYPE", "http://www.asam.net/xml", true, false, false)]
     public partial class REVISION_TYPE :  fibex4flexrayLib.XmlCommonBase
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'REVISION-TYPE' element.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public REVISION_TYPE() : this("REVISION-TYPE")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'REVISION-TYPE' type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public REVISION_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         #region Fields
         protected  TEAM_MEMBER_REF m_TEAM_MEMBER_REF;
         protected  string m_REVISION_LABEL;
@@ -255,6 +271,22 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ROLES", "http://www.asam.net/xml", true, false, false)]
     public partial class ROLES :  fibex4flexrayLib.XmlCommonBase
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'ROLES' element.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ROLES() : this("ROLES")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'ROLES' type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ROLES(string elementName) : base(elementName)
+        {
+        }
+
         #region Fields
         protected  fibex4flexrayLib.XmlSimpleTypeCollection<string> m_ROLE;
         #endregion

@@ -12,6 +12,22 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UPPER-LIMIT", "http://www.asam.net/xml", true, false, false)]
     public partial class UPPER_LIMIT : XmlCommonBase
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'UPPER-LIMIT' element.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public UPPER_LIMIT() : this("UPPER-LIMIT")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'UPPER-LIMIT' type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public UPPER_LIMIT(string elementName) : base(elementName)
+        {
+        }
+
         #region methods
 
         #region ctor
@@ -21,7 +37,7 @@ namespace TALRETRA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            cq1QH3cadNwKwaXC3N.hl0IvNBge8SMaFpatb.aqdqWQcGP = 0;
+            fibex4flexrayLib.Registration.RegistrationIndicator = 0;
             m_INTERVAL_TYPE = new System.Nullable<fibex4flexrayLib.Enumerations.UPPER_LIMIT_INTERVAL_TYPE>(fibex4flexrayLib.Enumerations.UPPER_LIMIT_INTERVAL_TYPE.CLOSED);
             _primitiveValue = new System.Double();
         }

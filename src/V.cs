@@ -12,6 +12,22 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "V", "http://www.asam.net/xml", true, false, false)]
     public partial class V : XmlCommonBase
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'V' element.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public V() : this("V")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'V' type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public V(string elementName) : base(elementName)
+        {
+        }
+
         #region methods
 
         #region ctor
@@ -21,7 +37,7 @@ namespace TALRETRA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            cq1QH3cadNwKwaXC3N.hl0IvNBge8SMaFpatb.aqdqWQcGP = 0;
+            fibex4flexrayLib.Registration.RegistrationIndicator = 0;
             _primitiveValue = new System.Double();
         }
 

@@ -11,6 +11,22 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VT", "http://www.asam.net/xml", true, false, false)]
     public partial class VT : XmlCommonBase
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'VT' element.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public VT() : this("VT")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'VT' type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public VT(string elementName) : base(elementName)
+        {
+        }
+
         #region methods
 
         #region ctor
@@ -20,7 +36,7 @@ namespace TALRETRA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            cq1QH3cadNwKwaXC3N.hl0IvNBge8SMaFpatb.aqdqWQcGP = 0;
+            fibex4flexrayLib.Registration.RegistrationIndicator = 0;
             _primitiveValue = "";
         }
 

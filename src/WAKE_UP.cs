@@ -21,6 +21,20 @@ namespace flexray
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "WAKE-UP", "http://www.asam.net/xml/fbx/flexray", true, false, false)]
 	public partial class WAKE_UP : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'WAKE-UP' element.
+		/// </summary>
+		public WAKE_UP() : this("WAKE-UP")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'WAKE-UP' type.
+		/// </summary>
+		public WAKE_UP(string elementName) : base(elementName)
+		{
+		}
+
 		protected short m_WAKE_UP_SYMBOL_RX_IDLE;
 		protected short m_WAKE_UP_SYMBOL_RX_LOW;
 		protected short m_WAKE_UP_SYMBOL_RX_WINDOW;

@@ -10,6 +10,20 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAMES", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class FRAMES : fibex4flexrayLib.XmlCommonBase
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'FRAMES' element.
+        /// </summary>
+        public FRAMES() : this("FRAMES")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'FRAMES' type.
+        /// </summary>
+        public FRAMES(string elementName) : base(elementName)
+        {
+        }
+
         protected EXTENT m_EXTENT;
         protected fibex4flexrayLib.XmlObjectCollection< FRAME_TYPE > m_FRAME;
 

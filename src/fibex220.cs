@@ -10,6 +10,20 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAME-TIMINGS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class FRAME_TIMINGS : fibex4flexrayLib.XmlCommonBase
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'FRAME-TIMINGS' element.
+        /// </summary>
+        public FRAME_TIMINGS() : this("FRAME-TIMINGS")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'FRAME-TIMINGS' type.
+        /// </summary>
+        public FRAME_TIMINGS(string elementName) : base(elementName)
+        {
+        }
+
         protected fibex4flexrayLib.XmlObjectCollection< FRAME_TIMINGS_Group > m_FRAME_TIMINGS_Group;
 
         /* This method will be called after a Deserialisation has taken place and the protected member variables have been created (it is also called on object creation). 

@@ -10,6 +10,20 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "FRAME-TIMINGS_Group", "http://www.asam.net/xml/fbx", false, false, false)]
     public partial class FRAME_TIMINGS_Group : fibex4flexrayLib.XmlCommonBase
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'FRAME-TIMINGS_Group' element.
+        /// </summary>
+        public FRAME_TIMINGS_Group() : this("FRAME-TIMINGS_Group")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'FRAME-TIMINGS_Group' type.
+        /// </summary>
+        public FRAME_TIMINGS_Group(string elementName) : base(elementName)
+        {
+        }
+
         protected RELATIVELY_SCHEDULED_TIMING_TYPE m_RELATIVELY_SCHEDULED_TIMING;
         protected ABSOLUTELY_SCHEDULED_TIMING_TYPE m_ABSOLUTELY_SCHEDULED_TIMING;
         protected string _validElement;

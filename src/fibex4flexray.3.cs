@@ -8,6 +8,22 @@ namespace fx
 	[XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, "PDU-TYPE_Type_Seq_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
 	public partial class PDU_TYPE_Type_Seq_Choice : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'PDU-TYPE_Type_Seq_Choice' element.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public PDU_TYPE_Type_Seq_Choice() : this("PDU-TYPE_Type_Seq_Choice")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'PDU-TYPE_Type_Seq_Choice' type.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public PDU_TYPE_Type_Seq_Choice(string elementName) : base(elementName)
+		{
+		}
+
 		
 		protected SIGNAL_INSTANCES m_SIGNAL_INSTANCES;
 		

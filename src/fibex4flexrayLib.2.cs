@@ -11,11 +11,19 @@ namespace fx
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Cls, "CONNECTORS", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class CONNECTORS : XmlCommonBase
 {
+   public CONNECTORS() : this("CONNECTORS")
+   {
+   }
+
+   public CONNECTORS(string elementName) : base(elementName)
+   {
+   }
+
    protected XmlAbstractObjectCollection<ICONNECTOR_TYPE> m_CONNECTOR;
     
     [MethodImplAttribute(MethodImplOptions.NoInlining)] protected override void Init()  
     { 
-        Registration.iRegistrationIndicator = 0 ; 
+        Registration.RegistrationIndicator = 0 ; 
 
         m_CONNECTOR = new XmlAbstractObjectCollection<ICONNECTOR_TYPE>("CONNECTOR", "http://www.asam.net/xml/fbx", 1, -1, typeof(fx.CONNECTOR_TYPE), "CONNECTOR") ; 
     }
@@ -56,6 +64,14 @@ public partial class CONNECTORS : XmlCommonBase
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Cls, "CONNECTOR-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 public partial class CONNECTOR_TYPE : XmlCommonBase, ICONNECTOR_TYPE
 {
+   public CONNECTOR_TYPE() : this("CONNECTOR-TYPE")
+   {
+   }
+
+   public CONNECTOR_TYPE(string elementName) : base(elementName)
+   {
+   }
+
    protected string m_ID;
    protected fx.CHANNEL_REF m_CHANNEL_REF;
    protected fx.CONTROLLER_REF m_CONTROLLER_REF;
@@ -65,7 +81,7 @@ public partial class CONNECTOR_TYPE : XmlCommonBase, ICONNECTOR_TYPE
     
     [MethodImplAttribute(MethodImplOptions.NoInlining)] protected override void Init()  
     { 
-        Registration.iRegistrationIndicator = 0 ; 
+        Registration.RegistrationIndicator = 0 ; 
 
         {
             m_CHANNEL_REF = new CHANNEL_REF("CHANNEL-REF") ; 
@@ -252,11 +268,19 @@ public partial class CONNECTOR_TYPE : XmlCommonBase, ICONNECTOR_TYPE
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Cls, "CONTROLLER-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class CONTROLLER_REF : XmlCommonBase
 {
+   public CONTROLLER_REF() : this("CONTROLLER-REF")
+   {
+   }
+
+   public CONTROLLER_REF(string elementName) : base(elementName)
+   {
+   }
+
    protected string m_ID_REF;
     
     [MethodImplAttribute(MethodImplOptions.NoInlining)] protected override void Init()  
     { 
-        Registration.iRegistrationIndicator = 0 ; 
+        Registration.RegistrationIndicator = 0 ; 
          
         m_ID_REF = "" ; 
     }

@@ -16,13 +16,23 @@ public partial class MANUFACTURER_CYCLIC_TIMING_EXTENSION : fibex4flexrayLib.Xml
 #pragma warning restore 0660, 0661 // Type overrides Equals() / GetHashCode()
 , IMANUFACTURER_ABSTRACT_EXTENSION
 {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_CYCLIC_TIMING_EXTENSION() : this("MANUFACTURER-CYCLIC-TIMING-EXTENSION")
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_CYCLIC_TIMING_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected string
         _primitiveValue;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Init()
     {
-        XmlSchemaReadWriteBufferPool.iCurrentDepth = 0;
+        fibex4flexrayLib.Registration.RegistrationIndicator = 0;
 
         _primitiveValue = "";
     }
@@ -42,8 +52,8 @@ public partial class MANUFACTURER_CYCLIC_TIMING_EXTENSION : fibex4flexrayLib.Xml
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -69,8 +79,8 @@ public partial class MANUFACTURER_CYCLIC_TIMING_EXTENSION : fibex4flexrayLib.Xml
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -96,13 +106,23 @@ public partial class MANUFACTURER_ECU_EXTENSION : fibex4flexrayLib.XmlCommonBase
 #pragma warning restore 0660, 0661 // Type overrides Equals() / GetHashCode()
 , IMANUFACTURER_ABSTRACT_EXTENSION
 {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_ECU_EXTENSION() : this("MANUFACTURER-ECU-EXTENSION")
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_ECU_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected string
         _primitiveValue;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Init()
     {
-        XmlSchemaReadWriteBufferPool.iCurrentDepth = 0;
+        fibex4flexrayLib.Registration.RegistrationIndicator = 0;
 
         _primitiveValue = "";
     }
@@ -122,8 +142,8 @@ public partial class MANUFACTURER_ECU_EXTENSION : fibex4flexrayLib.XmlCommonBase
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -149,8 +169,8 @@ public partial class MANUFACTURER_ECU_EXTENSION : fibex4flexrayLib.XmlCommonBase
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -176,13 +196,23 @@ public partial class MANUFACTURER_EVENT_CONTROLLED_TIMING_EXTENSION : fibex4flex
 #pragma warning restore 0660, 0661 // Type overrides Equals() / GetHashCode()
 , IMANUFACTURER_ABSTRACT_EXTENSION
 {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_EVENT_CONTROLLED_TIMING_EXTENSION() : this("MANUFACTURER-EVENT-CONTROLLED-TIMING-EXTENSION")
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_EVENT_CONTROLLED_TIMING_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected string
         _primitiveValue;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Init()
     {
-        XmlSchemaReadWriteBufferPool.iCurrentDepth = 0;
+        fibex4flexrayLib.Registration.RegistrationIndicator = 0;
 
         _primitiveValue = "";
     }
@@ -202,8 +232,8 @@ public partial class MANUFACTURER_EVENT_CONTROLLED_TIMING_EXTENSION : fibex4flex
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -229,8 +259,8 @@ public partial class MANUFACTURER_EVENT_CONTROLLED_TIMING_EXTENSION : fibex4flex
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -256,13 +286,23 @@ public partial class MANUFACTURER_FRAME_EXTENSION : fibex4flexrayLib.XmlCommonBa
 #pragma warning restore 0660, 0661 // Type overrides Equals() / GetHashCode()
 , IMANUFACTURER_ABSTRACT_EXTENSION
 {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_FRAME_EXTENSION() : this("MANUFACTURER-FRAME-EXTENSION")
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_FRAME_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected string
         _primitiveValue;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Init()
     {
-        XmlSchemaReadWriteBufferPool.iCurrentDepth = 0;
+        fibex4flexrayLib.Registration.RegistrationIndicator = 0;
 
         _primitiveValue = "";
     }
@@ -282,8 +322,8 @@ public partial class MANUFACTURER_FRAME_EXTENSION : fibex4flexrayLib.XmlCommonBa
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -309,8 +349,8 @@ public partial class MANUFACTURER_FRAME_EXTENSION : fibex4flexrayLib.XmlCommonBa
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -336,13 +376,23 @@ public partial class MANUFACTURER_FRAME_MAPPING_EXTENSION : fibex4flexrayLib.Xml
 #pragma warning restore 0660, 0661 // Type overrides Equals() / GetHashCode()
 , IMANUFACTURER_ABSTRACT_EXTENSION
 {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_FRAME_MAPPING_EXTENSION() : this("MANUFACTURER-FRAME-MAPPING-EXTENSION")
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_FRAME_MAPPING_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected string
         _primitiveValue;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Init()
     {
-        XmlSchemaReadWriteBufferPool.iCurrentDepth = 0;
+        fibex4flexrayLib.Registration.RegistrationIndicator = 0;
 
         _primitiveValue = "";
     }
@@ -362,8 +412,8 @@ public partial class MANUFACTURER_FRAME_MAPPING_EXTENSION : fibex4flexrayLib.Xml
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -389,8 +439,8 @@ public partial class MANUFACTURER_FRAME_MAPPING_EXTENSION : fibex4flexrayLib.Xml
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -416,13 +466,23 @@ public partial class MANUFACTURER_FRAME_TRIGGERING_EXTENSION : fibex4flexrayLib.
 #pragma warning restore 0660, 0661 // Type overrides Equals() / GetHashCode()
 , IMANUFACTURER_ABSTRACT_EXTENSION
 {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_FRAME_TRIGGERING_EXTENSION() : this("MANUFACTURER-FRAME-TRIGGERING-EXTENSION")
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public MANUFACTURER_FRAME_TRIGGERING_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected string
         _primitiveValue;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Init()
     {
-        XmlSchemaReadWriteBufferPool.iCurrentDepth = 0;
+        fibex4flexrayLib.Registration.RegistrationIndicator = 0;
 
         _primitiveValue = "";
     }
@@ -442,8 +502,8 @@ public partial class MANUFACTURER_FRAME_TRIGGERING_EXTENSION : fibex4flexrayLib.
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 
@@ -469,8 +529,8 @@ public partial class MANUFACTURER_FRAME_TRIGGERING_EXTENSION : fibex4flexrayLib.
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
-            return Constants
-.GetString(6572);
+            return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB
+.vCEEmwKrv(6572);
         }
     }
 

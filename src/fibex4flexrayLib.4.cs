@@ -5,6 +5,12 @@ using fibex4flexrayLib;
 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.LOCAL, @"NM-CONFIGS", @"http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class NM_CONFIGS : XmlCommonBase {
+		public NM_CONFIGS() : this("NM-CONFIGS") {
+		}
+
+		public NM_CONFIGS(string elementName) : base(elementName) {
+		}
+
 		#pragma warning disable 649, 219
 
 		protected EXTENT m_EXTENT;
@@ -84,6 +90,12 @@ using fibex4flexrayLib;
 	}
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.LOCAL, @"NM-CONFIG-TYPE", @"http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class NM_CONFIG_TYPE : XmlCommonBase, IREVISED_ELEMENT_TYPE, INAMED_ELEMENT_TYPE {
+		public NM_CONFIG_TYPE() : this("NM-CONFIG-TYPE") {
+		}
+
+		public NM_CONFIG_TYPE(string elementName) : base(elementName) {
+		}
+
 		#pragma warning disable 649, 219
 
 

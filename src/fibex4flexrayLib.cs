@@ -4,6 +4,16 @@ namespace TALRETRA
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "UNIT", "http://www.asam.net/xml", true, false, false)]
 	public partial class UNIT : fibex4flexrayLib.XmlCommonBase
 	{
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public UNIT() : this("UNIT")
+		{
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public UNIT(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_ID;
 		protected string m_SHORT_NAME;
 		protected fibex4flexrayLib.XmlObjectCollection<LONG_NAME> m_LONG_NAME;
@@ -20,8 +30,8 @@ namespace TALRETRA
 		{
 			this.m_ID = "";
 			this.m_SHORT_NAME = "";
-			this.m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<LONG_NAME>(StringTable.Get(2558), StringTable.Get(2282), 0, -1, false);
-			this.m_DESC = new fibex4flexrayLib.XmlObjectCollection<DESC>(StringTable.Get(2580), StringTable.Get(2282), 0, -1, false);
+			this.m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<LONG_NAME>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2558), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282), 0, -1, false);
+			this.m_DESC = new fibex4flexrayLib.XmlObjectCollection<DESC>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2580), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282), 0, -1, false);
 			this.m_DISPLAY_NAME = null;
 			this.m_FACTOR_SI_TO_UNIT = default(System.Nullable<double>);
 			this.m_OFFSET_SI_TO_UNIT = default(System.Nullable<double>);
@@ -78,7 +88,7 @@ namespace TALRETRA
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return StringTable.Get(2282);
+				return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
 			}
 		}
 		
@@ -216,7 +226,7 @@ namespace TALRETRA
 					this.m_PHYSICAL_DIMENSION_REF = null;
 					return;
 				}
-				this.SetElementName(value, StringTable.Get(3616));
+				this.SetElementName(value, hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(3616));
 				this.m_PHYSICAL_DIMENSION_REF = value;
 			}
 		}
@@ -229,7 +239,7 @@ namespace TALRETRA
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return StringTable.Get(2282);
+				return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
 			}
 		}
 		

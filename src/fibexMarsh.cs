@@ -6,6 +6,14 @@ namespace fx
   [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.CompositorSequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PRODUCT-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
   public partial class PRODUCT_TYPE : fibex4flexrayLib.XmlCommonBase, INAMED_ELEMENT_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
   {
+    public PRODUCT_TYPE() : this("PRODUCT-TYPE")
+    {
+    }
+
+    public PRODUCT_TYPE(string elementName) : base(elementName)
+    {
+    }
+
     // Declare attribute variables
     protected string m_ID;
     

@@ -53,7 +53,7 @@ namespace fibex4flexrayLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void InitializeRuntime() {
-            W0ijaUFWdnfmBMXTkx.rSLvFOEvIyygYjshdc.BFIBn5gzbPXOt();
+            RuntimeSupport.RuntimeInitializer.Initialize();
         }
 
 
@@ -77,7 +77,6 @@ namespace fibex4flexrayLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Registration() {
             InitializeRuntime();
-            vUBEpWwx8hh0HFb6QOk(this);
         }
     }
 }

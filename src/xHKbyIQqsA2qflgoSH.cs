@@ -29,7 +29,6 @@ namespace fibex4flexrayLib {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DelegateResolver() {
 			InitializeRuntime();
-			c8p99BUkvE0WtrPCmcf(this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -65,12 +64,12 @@ namespace fibex4flexrayLib {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InitializeRuntime() {
-			W0ijaUFWdnfmBMXTkx.rSLvFOEvIyygYjshdc.BFIBn5gzbPXOt();
+			RuntimeSupport.RuntimeInitializer.Initialize();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static RuntimeTypeHandle GetTypeHandle(int token) {
-			return G7l0f2p1WN2NiPCLYD.XCSUkFdOCrLMZ0wnNc.rbtBn5sebgBkM(token);
+			return MetadataSupport.MetadataTokenResolver.GetTypeHandle(token);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

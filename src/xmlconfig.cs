@@ -10,6 +10,22 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PHYSICAL-VERSION", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class PHYSICAL_VERSION : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'PHYSICAL-VERSION' element.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public PHYSICAL_VERSION() : this("PHYSICAL-VERSION")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'PHYSICAL-VERSION' type.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public PHYSICAL_VERSION(string elementName) : base(elementName)
+		{
+		}
+
 		
 		protected
 		string _primitiveValue;

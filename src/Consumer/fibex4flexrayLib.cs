@@ -14,6 +14,14 @@ namespace fx {
           true, false, false)]
 
   public partial class ELEMENTS : XmlCommonBase {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public ELEMENTS() : this("ELEMENTS") {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public ELEMENTS(string elementName) : base(elementName) {
+    }
+
     protected CLUSTERS m_CLUSTERS;
     protected CHANNELS m_CHANNELS;
     protected GATEWAYS m_GATEWAYS;

@@ -8,6 +8,14 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT, XmlObjectBase.XmlElementType.GLOBALELEMENT, "PDUS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class PDUS : XmlCommonBase
 	{
+		public PDUS() : this("PDUS")
+		{
+		}
+
+		public PDUS(string elementName) : base(elementName)
+		{
+		}
+
 		protected EXTENT m_EXTENT;
 		protected XmlObjectCollection<PDU_TYPE> m_PDU;
 

@@ -8,6 +8,14 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT, XmlObjectBase.XmlElementType.GLOBALELEMENT, "PDU-TIMINGS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class PDU_TIMINGS : XmlCommonBase
 	{
+		public PDU_TIMINGS() : this("PDU-TIMINGS")
+		{
+		}
+
+		public PDU_TIMINGS(string elementName) : base(elementName)
+		{
+		}
+
 		protected XmlObjectCollection<PDU_TIMINGS_Group> m_PDU_TIMINGS_Group;
 
 		protected override void Init()

@@ -7,6 +7,16 @@ namespace fx
 	[ XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-CONTROLLED-TIMING-TYPE", "http://www.asam.net/xml/fbx", true, false, false) ]
 	public partial class EVENT_CONTROLLED_TIMING_TYPE : XmlCommonBase
 	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public EVENT_CONTROLLED_TIMING_TYPE() : this("EVENT-CONTROLLED-TIMING-TYPE")
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public EVENT_CONTROLLED_TIMING_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		#region Class Methods
 		#region protected override void Init()
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

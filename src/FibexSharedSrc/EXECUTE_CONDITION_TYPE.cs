@@ -7,6 +7,16 @@ namespace fx
 	[ XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXECUTE-CONDITION-TYPE", "http://www.asam.net/xml/fbx", true, false, false) ]
 	public partial class EXECUTE_CONDITION_TYPE : XmlCommonBase
 	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public EXECUTE_CONDITION_TYPE() : this("EXECUTE-CONDITION-TYPE")
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public EXECUTE_CONDITION_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		#region Class Methods
 		#region protected override void Init()
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -2,6 +2,14 @@ namespace flexray {
 
 [LiquidTechnologies.Runtime.XmlObjectInfo((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "CONNECTOR-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
 public partial class CONNECTOR_TYPE : fibex4flexrayLib.XmlCommonBase, fx.ICONNECTOR_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable {
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	public CONNECTOR_TYPE() : this("CONNECTOR-TYPE") {
+	}
+
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	public CONNECTOR_TYPE(string elementName) : base(elementName) {
+	}
+
 protected string m_ID;
 protected fx.CHANNEL_REF m_CHANNEL_REF;
 protected fx.CONTROLLER_REF m_CONTROLLER_REF;

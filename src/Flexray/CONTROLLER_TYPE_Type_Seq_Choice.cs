@@ -6,6 +6,22 @@ namespace flexray
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CONTROLLER-TYPE_Type_Seq_Choice", "http://www.asam.net/xml/fbx/flexray", false, false, false)]
    public partial class CONTROLLER_TYPE_Type_Seq_Choice  : global::fibex4flexrayLib.XmlCommonBase 
    {
+      /// <summary>
+      /// Constructs a default XmlObject for the 'CONTROLLER-TYPE_Type_Seq_Choice' element.
+      /// </summary>
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      public CONTROLLER_TYPE_Type_Seq_Choice() : this("CONTROLLER-TYPE_Type_Seq_Choice")
+      {
+      }
+
+      /// <summary>
+      /// Constructs a XmlObject for an element with a given name for the 'CONTROLLER-TYPE_Type_Seq_Choice' type.
+      /// </summary>
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      public CONTROLLER_TYPE_Type_Seq_Choice(string elementName) : base(elementName)
+      {
+      }
+
       protected Enumerations.MICROTICK? m_MICROTICK;
       protected float? m_MICRO_PER_MACRO_NOM;
 
@@ -42,7 +58,7 @@ namespace flexray
       protected override string TargetNamespace
       {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-         get { return EncodedStrings.StringTable.Get(5600); }
+         get { return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600); }
       }
 
 
@@ -55,7 +71,7 @@ namespace flexray
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          set	
        {
-            ClearChoice(EncodedStrings.StringTable.Get(6444));
+            ClearChoice(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6444));
             m_MICROTICK = value;
        }	
       }
@@ -77,7 +93,7 @@ namespace flexray
           else
           {
 	          CheckElementRestriction(1,value);
-            ClearChoice(EncodedStrings.StringTable.Get(6466));
+            ClearChoice(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6466));
             m_MICRO_PER_MACRO_NOM = value;
           }
          }	
@@ -97,7 +113,7 @@ namespace flexray
       public override string Namespace
       {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-         get { return EncodedStrings.StringTable.Get(5600); }
+         get { return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600); }
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -112,6 +128,22 @@ namespace flexray
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "KEY-SLOT-USAGE", "http://www.asam.net/xml/fbx/flexray", true, false, false)]
    public partial class KEY_SLOT_USAGE  : global::fibex4flexrayLib.XmlCommonBase 
    {
+      /// <summary>
+      /// Constructs a default XmlObject for the 'KEY-SLOT-USAGE' element.
+      /// </summary>
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      public KEY_SLOT_USAGE() : this("KEY-SLOT-USAGE")
+      {
+      }
+
+      /// <summary>
+      /// Constructs a XmlObject for an element with a given name for the 'KEY-SLOT-USAGE' type.
+      /// </summary>
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      public KEY_SLOT_USAGE(string elementName) : base(elementName)
+      {
+      }
+
       protected BigInteger m_STARTUP_SYNC;
       protected BigInteger m_SYNC;
       protected NONE m_NONE;
@@ -156,7 +188,7 @@ namespace flexray
       protected override string TargetNamespace
       {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-         get { return EncodedStrings.StringTable.Get(5600); }
+         get { return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600); }
       }
 
       /// <summary> 
@@ -180,7 +212,7 @@ namespace flexray
             else
             {
                CheckElementRestriction(0, value);
-               ClearChoice(EncodedStrings.StringTable.Get(6508));
+               ClearChoice(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6508));
                m_STARTUP_SYNC = value;
             }
 	         }	
@@ -207,7 +239,7 @@ namespace flexray
             else
             {
                CheckElementRestriction(1, value);
-               ClearChoice(EncodedStrings.StringTable.Get(6536));
+               ClearChoice(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6536));
                m_SYNC = value;
             }
 	         }	
@@ -226,14 +258,14 @@ namespace flexray
 	         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	         set	
 	         {
-            ClearChoice(value == null ? "" : EncodedStrings.StringTable.Get(290));
+            ClearChoice(value == null ? "" : hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(290));
             if (value == null)
             {
                m_NONE = null;
             }
             else
             {
-               SetElementName(value, EncodedStrings.StringTable.Get(290));
+               SetElementName(value, hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(290));
                m_NONE = value;
             }
 	         }	
@@ -253,7 +285,7 @@ namespace flexray
       public override string Namespace
       {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-         get { return EncodedStrings.StringTable.Get(5600); }
+         get { return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600); }
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -268,6 +300,22 @@ namespace flexray
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NONE", "http://www.asam.net/xml/fbx/flexray", true, false, false)]
    public partial class NONE  : global::fibex4flexrayLib.XmlCommonBase 
    {
+      /// <summary>
+      /// Constructs a default XmlObject for the 'NONE' element.
+      /// </summary>
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      public NONE() : this("NONE")
+      {
+      }
+
+      /// <summary>
+      /// Constructs a XmlObject for an element with a given name for the 'NONE' type.
+      /// </summary>
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      public NONE(string elementName) : base(elementName)
+      {
+      }
+
 
 
 
@@ -289,13 +337,13 @@ namespace flexray
       protected override string TargetNamespace
       {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-         get { return EncodedStrings.StringTable.Get(5600); }
+         get { return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600); }
       }
 
       public override string Namespace
       {
          [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-         get { return EncodedStrings.StringTable.Get(5600); }
+         get { return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600); }
       }
 
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -7,6 +7,12 @@ using LiquidTechnologies.Runtime;
 namespace flexray {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Explicit, "CONTROLLER-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
   public partial class CONTROLLER_TYPE : fibex4flexrayLib.XmlCommonBase, flexray.fx.ICONTROLLER_TYPE {
+    public CONTROLLER_TYPE() : this("CONTROLLER-TYPE") {
+    }
+
+    public CONTROLLER_TYPE(string elementName) : base(elementName) {
+    }
+
 
     #region Private and Protected Members  
     protected string m_ID;

@@ -8,6 +8,16 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"TP-ADDRESSES", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class TP_ADDRESSES : XmlCommonBase
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TP_ADDRESSES() : this("TP-ADDRESSES")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TP_ADDRESSES(string elementName) : base(elementName)
+        {
+        }
+
         protected XmlObjectCollection<TP_ADDRESS_TYPE> m_TP_ADDRESS;
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init()

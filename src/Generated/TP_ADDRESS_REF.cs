@@ -6,6 +6,16 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"TP-ADDRESS-REF", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class TP_ADDRESS_REF : XmlCommonBase, ITP_ADDRESS_REF_BASETYPE
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TP_ADDRESS_REF() : this("TP-ADDRESS-REF")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TP_ADDRESS_REF(string elementName) : base(elementName)
+        {
+        }
+
         protected string m_ID_REF;
         protected fibex4flexrayLib.Enumerations.TP_ADDRESS_REF_ADDRESSING m_ADDRESSING;
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,6 +8,16 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"TP-ADDRESS-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class TP_ADDRESS_REFS : XmlCommonBase
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TP_ADDRESS_REFS() : this("TP-ADDRESS-REFS")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TP_ADDRESS_REFS(string elementName) : base(elementName)
+        {
+        }
+
         protected XmlObjectCollection<TP_ADDRESS_REF> m_TP_ADDRESS_REF;
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init()

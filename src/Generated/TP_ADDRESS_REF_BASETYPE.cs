@@ -6,6 +6,16 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"TP-ADDRESS-REF-BASETYPE", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class TP_ADDRESS_REF_BASETYPE : XmlCommonBase, ITP_ADDRESS_REF_BASETYPE
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TP_ADDRESS_REF_BASETYPE() : this("TP-ADDRESS-REF-BASETYPE")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TP_ADDRESS_REF_BASETYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected string m_ID_REF;
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init()

@@ -6,6 +6,16 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"TP-ADDRESS-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class TP_ADDRESS_TYPE : XmlCommonBase
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TP_ADDRESS_TYPE() : this("TP-ADDRESS-TYPE")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TP_ADDRESS_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected string m_ID;
         protected ulong _primitiveValue;
         [MethodImpl(MethodImplOptions.NoInlining)]

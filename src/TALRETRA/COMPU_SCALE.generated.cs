@@ -8,6 +8,18 @@ namespace TALRETRA {
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "COMPU-SCALE", "http://www.asam.net/xml", true, false, false)]
     public partial class COMPU_SCALE :fibex4flexrayLib.XmlCommonBase {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'COMPU-SCALE' element.
+        /// </summary>
+        public COMPU_SCALE() : this("COMPU-SCALE") {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'COMPU-SCALE' type.
+        /// </summary>
+        public COMPU_SCALE(string elementName) : base(elementName) {
+        }
+
         
         /// <summary>
         /// Backing field for the corresponding public property.

@@ -8,6 +8,18 @@ namespace TALRETRA {
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.CHOICE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PSEUDO_ELEMENT, "COMPU-SCALE_Choice", "http://www.asam.net/xml", false, false, false)]
     public partial class COMPU_SCALE_Choice :fibex4flexrayLib.XmlCommonBase {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'COMPU-SCALE_Choice' element.
+        /// </summary>
+        public COMPU_SCALE_Choice() : this("COMPU-SCALE_Choice") {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'COMPU-SCALE_Choice' type.
+        /// </summary>
+        public COMPU_SCALE_Choice(string elementName) : base(elementName) {
+        }
+
         
         /// <summary>
         /// Backing field for the corresponding public property.

@@ -6,6 +6,12 @@ namespace TALRETRA
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UNITGROUP", "http://www.asam.net/xml", true, false, false)]
     public partial class UNITGROUP : fibex4flexrayLib.XmlCommonBase {
+        public UNITGROUP() : this("UNITGROUP") {
+        }
+
+        public UNITGROUP(string elementName) : base(elementName) {
+        }
+
         
         protected string m_SHORT_NAME;
         

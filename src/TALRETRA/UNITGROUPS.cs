@@ -6,6 +6,12 @@ namespace TALRETRA
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UNITGROUPS", "http://www.asam.net/xml", true, false, false)]
     public partial class UNITGROUPS : fibex4flexrayLib.XmlCommonBase {
+        public UNITGROUPS() : this("UNITGROUPS") {
+        }
+
+        public UNITGROUPS(string elementName) : base(elementName) {
+        }
+
         
         protected fibex4flexrayLib.XmlObjectCollection<UNITGROUP> m_UNITGROUP;
         

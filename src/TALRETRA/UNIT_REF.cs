@@ -6,6 +6,12 @@ namespace TALRETRA
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UNIT-REF", "http://www.asam.net/xml", true, false, false)]
     public partial class UNIT_REF : fibex4flexrayLib.XmlCommonBase {
+        public UNIT_REF() : this("UNIT-REF") {
+        }
+
+        public UNIT_REF(string elementName) : base(elementName) {
+        }
+
         
         protected string m_ID_REF;
         

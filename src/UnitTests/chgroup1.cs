@@ -8,6 +8,14 @@ using LiquidTechnologies.Runtime;
 namespace fx {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "ABSOLUTELY-SCHEDULED-TIMING-TYPE_Choice_Seq", @"http://www.asam.net/xml/fbx", false, false, false)]
     public partial class @ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice_Seq : fibex4flexrayLib.XmlCommonBase {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public @ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice_Seq() : this("ABSOLUTELY-SCHEDULED-TIMING-TYPE_Choice_Seq") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public @ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice_Seq(string elementName) : base(elementName) {
+        }
+
         protected @Int16 m_BASE_CYCLE;
         protected @Int16 m_CYCLE_REPETITION;
 

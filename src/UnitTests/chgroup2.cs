@@ -10,6 +10,14 @@ using LiquidTechnologies.Runtime;
 namespace fx {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACTIVE-CONDITION-TYPE", @"http://www.asam.net/xml/fbx", true, false, false)]
     public partial class @ACTIVE_CONDITION_TYPE : fibex4flexrayLib.XmlCommonBase {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public @ACTIVE_CONDITION_TYPE() : this("ACTIVE-CONDITION-TYPE") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public @ACTIVE_CONDITION_TYPE(string elementName) : base(elementName) {
+        }
+
         protected fibex4flexrayLib.XmlObjectCollection<@SYSTEM_TRIGGERA> m_SYSTEM_TRIGGER;
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,6 +8,14 @@ using LiquidTechnologies.Runtime;
 namespace fx {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ATTRIBUTE", @"http://www.asam.net/xml/fbx", true, false, false)]
     public partial class @ATTRIBUTE : fibex4flexrayLib.XmlCommonBase {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public @ATTRIBUTE() : this("ATTRIBUTE") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public @ATTRIBUTE(string elementName) : base(elementName) {
+        }
+
         protected string m_Name;
         protected string _primitiveValue;
 

@@ -10,6 +10,14 @@ using LiquidTechnologies.Runtime;
 namespace fx {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ATTRIBUTES", @"http://www.asam.net/xml/fbx", true, false, false)]
     public partial class @ATTRIBUTES : fibex4flexrayLib.XmlCommonBase {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public @ATTRIBUTES() : this("ATTRIBUTES") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public @ATTRIBUTES(string elementName) : base(elementName) {
+        }
+
         protected fibex4flexrayLib.XmlObjectCollection<@ATTRIBUTE> m_ATTRIBUTE;
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,6 +8,14 @@ using LiquidTechnologies.Runtime;
 namespace fx {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BIT-POSITION", @"http://www.asam.net/xml/fbx", true, false, false)]
     public partial class @BIT_POSITION : fibex4flexrayLib.XmlCommonBase {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public @BIT_POSITION() : this("BIT-POSITION") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public @BIT_POSITION(string elementName) : base(elementName) {
+        }
+
         protected @UInt16 _primitiveValue;
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -9,6 +9,16 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERING-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PDU_TRIGGERING_TYPE : XmlCommonBase
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PDU_TRIGGERING_TYPE() : this("PDU-TRIGGERING-TYPE")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PDU_TRIGGERING_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected string m_ID;
         protected PDU_TIMINGS m_TIMINGS;
         protected PDU_REF m_PDU_REF;

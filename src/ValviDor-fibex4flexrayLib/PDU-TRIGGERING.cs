@@ -9,6 +9,16 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PDU_TRIGGERINGS : XmlCommonBase
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PDU_TRIGGERINGS() : this("PDU-TRIGGERINGS")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PDU_TRIGGERINGS(string elementName) : base(elementName)
+        {
+        }
+
         protected XmlObjectCollection<PDU_TRIGGERING_TYPE> m_PDU_TRIGGERING;
 
         [MethodImpl(MethodImplOptions.NoInlining)]

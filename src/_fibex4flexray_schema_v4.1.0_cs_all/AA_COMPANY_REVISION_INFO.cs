@@ -5,6 +5,14 @@ namespace TALRETRA
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPANY-REVISION-INFO", "http://www.asam.net/xml", true, false, false)]
 	public partial class COMPANY_REVISION_INFO : fibex4flexrayLib.XmlCommonBase
 	{
+		public COMPANY_REVISION_INFO() : this("COMPANY-REVISION-INFO")
+		{
+		}
+
+		public COMPANY_REVISION_INFO(string elementName) : base(elementName)
+		{
+		}
+
 		protected COMPANY_DATA_REF m_COMPANY_DATA_REF;
 		protected string m_REVISION_LABEL;
 		protected string m_STATE;

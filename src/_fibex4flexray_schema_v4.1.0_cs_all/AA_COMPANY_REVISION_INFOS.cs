@@ -5,6 +5,14 @@ namespace TALRETRA
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPANY-REVISION-INFOS", "http://www.asam.net/xml", true, false, false)]
 	public partial class COMPANY_REVISION_INFOS : fibex4flexrayLib.XmlCommonBase
 	{
+		public COMPANY_REVISION_INFOS() : this("COMPANY-REVISION-INFOS")
+		{
+		}
+
+		public COMPANY_REVISION_INFOS(string elementName) : base(elementName)
+		{
+		}
+
 		protected fibex4flexrayLib.XmlObjectCollection<COMPANY_REVISION_INFO> m_COMPANY_REVISION_INFO;
 		
 		protected override void Init()

@@ -6,6 +6,14 @@ namespace TALRETRA
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "COMPU-CONST", "http://www.asam.net/xml", true, false, false)]
 	public partial class COMPU_CONST : fibex4flexrayLib.XmlCommonBase
 	{
+		public COMPU_CONST() : this("COMPU-CONST")
+		{
+		}
+
+		public COMPU_CONST(string elementName) : base(elementName)
+		{
+		}
+
 		protected System.Nullable<double> m_V;
 		protected string m_VT;
 		protected string _validElement;

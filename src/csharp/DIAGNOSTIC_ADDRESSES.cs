@@ -15,6 +15,16 @@ namespace fx
 public	class	DIAGNOSTIC_ADDRESSES	:	global::fibex4flexrayLib.XmlCommonBase
 
 {
+  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+  public DIAGNOSTIC_ADDRESSES() : this("DIAGNOSTIC-ADDRESSES")
+  {
+  }
+
+  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+  public DIAGNOSTIC_ADDRESSES(string elementName) : base(elementName)
+  {
+  }
+
 
 
 

@@ -20,6 +20,20 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Qualified, "MUX-PART-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class MUX_PART_TYPE : fibex4flexrayLib.XmlCommonBase, IMUX_PART_TYPE
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'MUX-PART-TYPE' element.
+        /// </summary>
+        public MUX_PART_TYPE() : this("MUX-PART-TYPE")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'MUX-PART-TYPE' type.
+        /// </summary>
+        public MUX_PART_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         #region Constructors
 
         /// <summary>

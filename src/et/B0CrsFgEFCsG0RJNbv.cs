@@ -3,6 +3,20 @@ namespace fx
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FUNC-OUTPUT-PORT-REF", @"http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FUNC_OUTPUT_PORT_REF : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'FUNC-OUTPUT-PORT-REF' element.
+		/// </summary>
+		public FUNC_OUTPUT_PORT_REF() : this("FUNC-OUTPUT-PORT-REF")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'FUNC-OUTPUT-PORT-REF' type.
+		/// </summary>
+		public FUNC_OUTPUT_PORT_REF(string elementName) : base(elementName)
+		{
+		}
+
 		#region Set slots to default value
 		protected override void Init()
 		{

@@ -3,6 +3,20 @@ namespace fx
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FUNC-PORT-TYPE", @"http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FUNC_PORT_TYPE : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'FUNC-PORT-TYPE' element.
+		/// </summary>
+		public FUNC_PORT_TYPE() : this("FUNC-PORT-TYPE")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'FUNC-PORT-TYPE' type.
+		/// </summary>
+		public FUNC_PORT_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		#region Set slots to default value
 		protected override void Init()
 		{

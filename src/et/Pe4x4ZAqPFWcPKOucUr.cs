@@ -3,6 +3,20 @@ namespace fx
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FUNCTION-INPUT-PORTS", @"http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FUNCTION_INPUT_PORTS : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'FUNCTION-INPUT-PORTS' element.
+		/// </summary>
+		public FUNCTION_INPUT_PORTS() : this("FUNCTION-INPUT-PORTS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'FUNCTION-INPUT-PORTS' type.
+		/// </summary>
+		public FUNCTION_INPUT_PORTS(string elementName) : base(elementName)
+		{
+		}
+
 		#region Set slots to default value
 		protected override void Init()
 		{

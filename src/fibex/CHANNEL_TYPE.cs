@@ -12,6 +12,22 @@ namespace fx
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "CHANNEL-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
   public partial class CHANNEL_TYPE : fibex4flexrayLib.XmlCommonBase, ICHANNEL_TYPE
   {
+    /// <summary>
+    /// Constructs a default XmlObject for the 'CHANNEL-TYPE' element.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public CHANNEL_TYPE() : this("CHANNEL-TYPE")
+    {
+    }
+
+    /// <summary>
+    /// Constructs a XmlObject for an element with a given name for the 'CHANNEL-TYPE' type.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public CHANNEL_TYPE(string elementName) : base(elementName)
+    {
+    }
+
     protected string m_ID;
     
     protected string m_OID;

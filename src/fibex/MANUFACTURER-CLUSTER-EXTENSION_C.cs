@@ -6,6 +6,14 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "MANUFACTURER-CLUSTER-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
   public class MANUFACTURER_CLUSTER_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   {
+    public MANUFACTURER_CLUSTER_EXTENSION() : this("MANUFACTURER-CLUSTER-EXTENSION")
+    {
+    }
+
+    public MANUFACTURER_CLUSTER_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected override void Init()
     {
       Registration.RegistrationIndicator = 0;

@@ -6,6 +6,14 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "MANUFACTURER-CODING-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
   public class MANUFACTURER_CODING_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   {
+    public MANUFACTURER_CODING_EXTENSION() : this("MANUFACTURER-CODING-EXTENSION")
+    {
+    }
+
+    public MANUFACTURER_CODING_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected override void Init()
     {
       Registration.RegistrationIndicator = 0;

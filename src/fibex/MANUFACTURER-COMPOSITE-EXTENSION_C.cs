@@ -6,6 +6,14 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "MANUFACTURER-COMPOSITE-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
   public class MANUFACTURER_COMPOSITE_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   {
+    public MANUFACTURER_COMPOSITE_EXTENSION() : this("MANUFACTURER-COMPOSITE-EXTENSION")
+    {
+    }
+
+    public MANUFACTURER_COMPOSITE_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected override void Init()
     {
       Registration.RegistrationIndicator = 0;

@@ -6,6 +6,14 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "MANUFACTURER-CONNECTOR-MAPPING-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
   public class MANUFACTURER_CONNECTOR_MAPPING_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   {
+    public MANUFACTURER_CONNECTOR_MAPPING_EXTENSION() : this("MANUFACTURER-CONNECTOR-MAPPING-EXTENSION")
+    {
+    }
+
+    public MANUFACTURER_CONNECTOR_MAPPING_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected override void Init()
     {
       Registration.RegistrationIndicator = 0;

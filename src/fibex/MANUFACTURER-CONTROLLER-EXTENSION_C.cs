@@ -6,6 +6,14 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "MANUFACTURER-CONTROLLER-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
   public class MANUFACTURER_CONTROLLER_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   {
+    public MANUFACTURER_CONTROLLER_EXTENSION() : this("MANUFACTURER-CONTROLLER-EXTENSION")
+    {
+    }
+
+    public MANUFACTURER_CONTROLLER_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected override void Init()
     {
       Registration.RegistrationIndicator = 0;

@@ -3,6 +3,20 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOrPCData, @"INCLUDED-PDU-TYPE", @"http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class INCLUDED_PDU_TYPE : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'INCLUDED-PDU-TYPE' element.
+		/// </summary>
+		public INCLUDED_PDU_TYPE() : this("INCLUDED-PDU-TYPE")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'INCLUDED-PDU-TYPE' type.
+		/// </summary>
+		public INCLUDED_PDU_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_ID;
 		protected PDU_TRIGGERING_REF m_PDU_TRIGGERING_REF;
 		protected INCLUDED_PDU_TYPE_Choice m_INCLUDED_PDU_TYPE_Choice;
@@ -62,6 +76,20 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ChoiceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"INCLUDED-PDU-TYPE_Choice", @"http://www.asam.net/xml/fbx", false, false, false)]
 	public partial class INCLUDED_PDU_TYPE_Choice : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'INCLUDED-PDU-TYPE_Choice' element.
+		/// </summary>
+		public INCLUDED_PDU_TYPE_Choice() : this("INCLUDED-PDU-TYPE_Choice")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'INCLUDED-PDU-TYPE_Choice' type.
+		/// </summary>
+		public INCLUDED_PDU_TYPE_Choice(string elementName) : base(elementName)
+		{
+		}
+
 		protected INCLUDED_SIGNALS m_INCLUDED_SIGNALS;
 		protected COMPLETE_PDU m_COMPLETE_PDU;
 		protected string _validElement;
@@ -162,6 +190,20 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOrPCData, @"INCLUDED-SIGNALS", @"http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class INCLUDED_SIGNALS : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'INCLUDED-SIGNALS' element.
+		/// </summary>
+		public INCLUDED_SIGNALS() : this("INCLUDED-SIGNALS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'INCLUDED-SIGNALS' type.
+		/// </summary>
+		public INCLUDED_SIGNALS(string elementName) : base(elementName)
+		{
+		}
+
 		protected fibex4flexrayLib.XmlObjectCollection<INCLUDED_SIGNAL_TYPE> m_INCLUDED_SIGNAL;
 
 		/// <summary>Initialize this instance. </summary>

@@ -2,6 +2,12 @@ using LiquidTechnologies.Runtime;
 namespace fx {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORT-REQ-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PORT_REQ_TYPE : fibex4flexrayLib.XmlCommonBase {
+        public PORT_REQ_TYPE() : this("PORT-REQ-TYPE") {
+        }
+
+        public PORT_REQ_TYPE(string elementName) : base(elementName) {
+        }
+
         protected PORT_REFS m_PORT_REFS;
         protected CHANNEL_REFS m_CHANNEL_REFS;
         protected CONTROLLER_REFS m_CONTROLLER_REFS;

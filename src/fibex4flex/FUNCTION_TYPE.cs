@@ -6,6 +6,14 @@ namespace fx
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FUNCTION-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 public partial class FUNCTION_TYPE : XmlCommonBase, IREVISED_ELEMENT_TYPE
 {
+    public FUNCTION_TYPE() : this("FUNCTION-TYPE")
+    {
+    }
+
+    public FUNCTION_TYPE(string elementName) : base(elementName)
+    {
+    }
+
     protected string m_ID;
     protected string m_OID;
     protected string m_SHORT_NAME;

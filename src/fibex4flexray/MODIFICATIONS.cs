@@ -17,6 +17,20 @@ namespace TALRETRA
   public partial class MODIFICATIONS : fibex4flexrayLib.XmlCommonBase
   {
     /// <summary>
+    /// Constructs a default XmlObject for the 'MODIFICATIONS' element.
+    /// </summary>
+    public MODIFICATIONS() : this("MODIFICATIONS")
+    {
+    }
+
+    /// <summary>
+    /// Constructs a XmlObject for an element with a given name for the 'MODIFICATIONS' type.
+    /// </summary>
+    public MODIFICATIONS(string elementName) : base(elementName)
+    {
+    }
+
+    /// <summary>
     /// Gets the XML namespace for this class
     /// </summary>
     public override string Namespace

@@ -17,6 +17,20 @@ namespace TALRETRA
   public partial class PHYSICAL_DIMENSION : fibex4flexrayLib.XmlCommonBase
   {
     /// <summary>
+    /// Constructs a default XmlObject for the 'PHYSICAL-DIMENSION' element.
+    /// </summary>
+    public PHYSICAL_DIMENSION() : this("PHYSICAL-DIMENSION")
+    {
+    }
+
+    /// <summary>
+    /// Constructs a XmlObject for an element with a given name for the 'PHYSICAL-DIMENSION' type.
+    /// </summary>
+    public PHYSICAL_DIMENSION(string elementName) : base(elementName)
+    {
+    }
+
+    /// <summary>
     /// Gets the XML namespace for this class
     /// </summary>
     public override string Namespace

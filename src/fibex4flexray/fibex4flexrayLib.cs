@@ -5,6 +5,14 @@ namespace fx
     public partial class SIGNAL_INSTANCE_REF : fibex4flexrayLib.XmlCommonBase
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SIGNAL_INSTANCE_REF() : this("SIGNAL-INSTANCE-REF") {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SIGNAL_INSTANCE_REF(string elementName) : base(elementName) {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init() {
             m_ID_REF = "";
         }
@@ -39,6 +47,14 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XML_ELEMENT, "SIGNAL-INSTANCES", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SIGNAL_INSTANCES : fibex4flexrayLib.XmlCommonBase
     {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SIGNAL_INSTANCES() : this("SIGNAL-INSTANCES") {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SIGNAL_INSTANCES(string elementName) : base(elementName) {
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init() {
             m_SIGNAL_INSTANCE = new fibex4flexrayLib.XmlObjectCollection<SIGNAL_INSTANCE_TYPE>(@"SIGNAL-INSTANCE","http://www.asam.net/xml/fbx",1,-1,false);
@@ -77,6 +93,14 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XML_ELEMENT, "SIGNAL-INSTANCE-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SIGNAL_INSTANCE_TYPE : fibex4flexrayLib.XmlCommonBase
     {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SIGNAL_INSTANCE_TYPE() : this("SIGNAL-INSTANCE-TYPE") {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SIGNAL_INSTANCE_TYPE(string elementName) : base(elementName) {
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init() {
             m_ID = "";

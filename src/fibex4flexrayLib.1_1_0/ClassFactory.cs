@@ -340,12 +340,12 @@ namespace fx
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void InitializeRuntime()
 		{
-			W0ijaUFWdnfmBMXTkx.rSLvFOEvIyygYjshdc.BFIBn5gzbPXOt();
+			RuntimeSupport.RuntimeInitializer.Initialize();
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static global::System.RuntimeTypeHandle ResolveTypeHandle(int token)
 		{
-			return G7l0f2p1WN2NiPCLYD.XCSUkFdOCrLMZ0wnNc.rbtBn5sebgBkM(token);
+			return MetadataSupport.MetadataTokenResolver.GetTypeHandle(token);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static global::System.Type TypeFromHandle(global::System.RuntimeTypeHandle o)

@@ -6,12 +6,22 @@ namespace TALRETRA;
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPU-SCALES", "http://www.asam.net/xml", true, false, false)]
 public partial class COMPU_SCALES : XmlCommonBase
 {
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public COMPU_SCALES() : this("COMPU-SCALES")
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public COMPU_SCALES(string elementName) : base(elementName)
+	{
+	}
+
 	protected XmlObjectCollection<COMPU_SCALE> m_COMPU_SCALE;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void Init()
 	{
-		m_COMPU_SCALE = new XmlObjectCollection<COMPU_SCALE>(EncodedStrings.Get(3218), EncodedStrings.Get(2282), 1, -1, false);
+		m_COMPU_SCALE = new XmlObjectCollection<COMPU_SCALE>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(3218), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282), 1, -1, false);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -30,7 +40,7 @@ public partial class COMPU_SCALES : XmlCommonBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return EncodedStrings.Get(2282);
+			return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
 		}
 	}
 
@@ -49,7 +59,7 @@ public partial class COMPU_SCALES : XmlCommonBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return EncodedStrings.Get(2282);
+			return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
 		}
 	}
 

@@ -4,6 +4,12 @@ using System;
 namespace fx {
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "FRAME-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class FRAME_TYPE : fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, INAMED_ELEMENT_TYPE {
+		public FRAME_TYPE() : this("FRAME-TYPE") {
+		}
+
+		public FRAME_TYPE(string elementName) : base(elementName) {
+		}
+
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

@@ -12,6 +12,20 @@ namespace fx
   public partial class MANUFACTURER_SIGNAL_INSTANCE_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   {
     /// <summary>
+    /// Constructs a default XmlObject for the 'MANUFACTURER-SIGNAL-INSTANCE-EXTENSION' element.
+    /// </summary>
+    public MANUFACTURER_SIGNAL_INSTANCE_EXTENSION() : this("MANUFACTURER-SIGNAL-INSTANCE-EXTENSION")
+    {
+    }
+
+    /// <summary>
+    /// Constructs a XmlObject for an element with a given name for the 'MANUFACTURER-SIGNAL-INSTANCE-EXTENSION' type.
+    /// </summary>
+    public MANUFACTURER_SIGNAL_INSTANCE_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
+    /// <summary>
     /// Internal initialization method.  Called by the default constructor.
     /// </summary>
     protected override void Init()

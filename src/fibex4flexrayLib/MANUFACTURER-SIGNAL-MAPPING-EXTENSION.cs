@@ -12,6 +12,20 @@ namespace fx
   public partial class MANUFACTURER_SIGNAL_MAPPING_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   {
     /// <summary>
+    /// Constructs a default XmlObject for the 'MANUFACTURER-SIGNAL-MAPPING-EXTENSION' element.
+    /// </summary>
+    public MANUFACTURER_SIGNAL_MAPPING_EXTENSION() : this("MANUFACTURER-SIGNAL-MAPPING-EXTENSION")
+    {
+    }
+
+    /// <summary>
+    /// Constructs a XmlObject for an element with a given name for the 'MANUFACTURER-SIGNAL-MAPPING-EXTENSION' type.
+    /// </summary>
+    public MANUFACTURER_SIGNAL_MAPPING_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
+    /// <summary>
     /// Internal initialization method.  Called by the default constructor.
     /// </summary>
     protected override void Init()

@@ -12,6 +12,20 @@ namespace fx
   public partial class MANUFACTURER_SUB_FRAME_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   {
     /// <summary>
+    /// Constructs a default XmlObject for the 'MANUFACTURER-SUB-FRAME-EXTENSION' element.
+    /// </summary>
+    public MANUFACTURER_SUB_FRAME_EXTENSION() : this("MANUFACTURER-SUB-FRAME-EXTENSION")
+    {
+    }
+
+    /// <summary>
+    /// Constructs a XmlObject for an element with a given name for the 'MANUFACTURER-SUB-FRAME-EXTENSION' type.
+    /// </summary>
+    public MANUFACTURER_SUB_FRAME_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
+    /// <summary>
     /// Internal initialization method.  Called by the default constructor.
     /// </summary>
     protected override void Init()

@@ -12,6 +12,20 @@ namespace fx
   public partial class MANUFACTURER_SWITCH_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   {
     /// <summary>
+    /// Constructs a default XmlObject for the 'MANUFACTURER-SWITCH-EXTENSION' element.
+    /// </summary>
+    public MANUFACTURER_SWITCH_EXTENSION() : this("MANUFACTURER-SWITCH-EXTENSION")
+    {
+    }
+
+    /// <summary>
+    /// Constructs a XmlObject for an element with a given name for the 'MANUFACTURER-SWITCH-EXTENSION' type.
+    /// </summary>
+    public MANUFACTURER_SWITCH_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
+    /// <summary>
     /// Internal initialization method.  Called by the default constructor.
     /// </summary>
     protected override void Init()

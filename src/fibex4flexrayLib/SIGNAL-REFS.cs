@@ -9,6 +9,14 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SIGNAL-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SIGNAL_REFS : fibex4flexrayLib.XmlCommonBase
     {
+        public SIGNAL_REFS() : this("SIGNAL-REFS")
+        {
+        }
+
+        public SIGNAL_REFS(string elementName) : base(elementName)
+        {
+        }
+
         #region Init() 
         protected override void Init()
         {

@@ -9,6 +9,14 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SIGNAL-TRIGGER", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SIGNAL_TRIGGER : fibex4flexrayLib.XmlCommonBase
     {
+        public SIGNAL_TRIGGER() : this("SIGNAL-TRIGGER")
+        {
+        }
+
+        public SIGNAL_TRIGGER(string elementName) : base(elementName)
+        {
+        }
+
         #region Init() 
         protected override void Init()
         {

@@ -8,6 +8,14 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ElementGroup, "SIGNAL-TRIGGER_Group", "http://www.asam.net/xml/fbx", false, false, false)]
     public partial class SIGNAL_TRIGGER_Group : fibex4flexrayLib.XmlCommonBase
     {
+        public SIGNAL_TRIGGER_Group() : this("SIGNAL-TRIGGER_Group")
+        {
+        }
+
+        public SIGNAL_TRIGGER_Group(string elementName) : base(elementName)
+        {
+        }
+
         #region Init() 
         protected override void Init()
         {

@@ -9,6 +9,14 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SIGNALS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SIGNALS : fibex4flexrayLib.XmlCommonBase
     {
+        public SIGNALS() : this("SIGNALS")
+        {
+        }
+
+        public SIGNALS(string elementName) : base(elementName)
+        {
+        }
+
         #region Init() 
         protected override void Init()
         {

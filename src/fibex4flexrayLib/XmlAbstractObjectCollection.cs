@@ -21,7 +21,7 @@ namespace fibex4flexrayLib {
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	public XmlAbstractObjectCollection(string elementName, string targetNamespace, int minOccurs, int maxOccurs, System.Type classFactoryType, string createObjectMethod) : base(elementName, targetNamespace, minOccurs, maxOccurs, classFactoryType, createObjectMethod)
     {
-		W0ijaUFWdnfmBMXTkx.rSLvFOEvIyygYjshdc.BFIBn5gzbPXOt();
+		RuntimeSupport.RuntimeInitializer.Initialize();
 	}
 }
 

@@ -10,12 +10,21 @@ namespace fibex4flexrayLib {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected XmlCommonBase() {
 			InitializeRuntime();
-			rIPeNQw31794gTe8LfG(this);
+			Registration.RegistrationIndicator = 0;
+		}
+
+		/// <summary>
+		/// Constructs the object for an element of the given name and sets its members to their defaults
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected XmlCommonBase(string elementName) : this() {
+			_elementName = elementName;
+			Init();
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void InitializeRuntime() {
-			W0ijaUFWdnfmBMXTkx.rSLvFOEvIyygYjshdc.BFIBn5gzbPXOt();
+			RuntimeSupport.RuntimeInitializer.Initialize();
 		}
 	}
 

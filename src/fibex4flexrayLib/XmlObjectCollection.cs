@@ -19,7 +19,7 @@ namespace fibex4flexrayLib {
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	public XmlObjectCollection(string elementName, string targetNamespace, int minOccurs, int maxOccurs, bool isPseudoElement) : base(elementName, targetNamespace, minOccurs, maxOccurs, isPseudoElement)
     {
-		W0ijaUFWdnfmBMXTkx.rSLvFOEvIyygYjshdc.BFIBn5gzbPXOt();
+		RuntimeSupport.RuntimeInitializer.Initialize();
 	}
 }
 

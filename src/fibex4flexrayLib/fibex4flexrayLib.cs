@@ -8,6 +8,16 @@ namespace TALRETRA
    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ADMIN-DATA", "http://www.asam.net/xml", true, false, false)]
    public partial class ADMIN_DATA : fibex4flexrayLib.XmlCommonBase
    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      public ADMIN_DATA() : this("ADMIN-DATA")
+      {
+      }
+
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      public ADMIN_DATA(string elementName) : base(elementName)
+      {
+      }
+
       protected @DOC_REVISIONS m_DOC_REVISIONS;
 
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,7 +37,7 @@ namespace TALRETRA
       protected override string TargetNamespace
        {
          [MethodImpl(MethodImplOptions.NoInlining)]
-         get { return (StringDecoder.Instance.Decode(2282)); }
+         get { return (hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282)); }
       }
 
       [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DOC-REVISIONS", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TALRETRA.DOC_REVISIONS))]
@@ -38,7 +48,7 @@ namespace TALRETRA
          [MethodImpl(MethodImplOptions.NoInlining)]
          set
          {
-            if (value != null) SetElementName(value, StringDecoder.Instance.Decode(2332));
+            if (value != null) SetElementName(value, hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2332));
             m_DOC_REVISIONS = value;
          }
       }
@@ -46,7 +56,7 @@ namespace TALRETRA
       public override string Namespace
        {
          [MethodImpl(MethodImplOptions.NoInlining)]
-         get { return (StringDecoder.Instance.Decode(2282)); }
+         get { return (hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282)); }
       }
 
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -56,6 +66,16 @@ namespace TALRETRA
    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BIT-LENGTH", "http://www.asam.net/xml", true, false, false)]
    public partial class BIT_LENGTH : fibex4flexrayLib.XmlCommonBase
    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      public BIT_LENGTH() : this("BIT-LENGTH")
+      {
+      }
+
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      public BIT_LENGTH(string elementName) : base(elementName)
+      {
+      }
+
       protected uint _primitiveValue;
 
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,7 +95,7 @@ namespace TALRETRA
       protected override string TargetNamespace
        {
          [MethodImpl(MethodImplOptions.NoInlining)]
-         get { return (StringDecoder.Instance.Decode(2282)); }
+         get { return (hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282)); }
       }
 
       [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_positiveInteger, null,
@@ -95,7 +115,7 @@ namespace TALRETRA
       public override string Namespace
        {
          [MethodImpl(MethodImplOptions.NoInlining)]
-         get { return (StringDecoder.Instance.Decode(2282)); }
+         get { return (hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282)); }
       }
 
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -105,6 +125,16 @@ namespace TALRETRA
    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CODED-TYPE", "http://www.asam.net/xml", true, false, false)]
    public partial class CODED_TYPE : fibex4flexrayLib.XmlCommonBase
    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      public CODED_TYPE() : this("CODED-TYPE")
+      {
+      }
+
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      public CODED_TYPE(string elementName) : base(elementName)
+      {
+      }
+
       protected Enumerations.BASE_DATA_TYPE? m_BASE_DATA_TYPE;
       protected Enumerations.CATEGORY m_CATEGORY;
       protected Enumerations.ENCODING? m_ENCODING;
@@ -149,7 +179,7 @@ namespace TALRETRA
       protected override string TargetNamespace
        {
          [MethodImpl(MethodImplOptions.NoInlining)]
-         get { return (StringDecoder.Instance.Decode(2282)); }
+         get { return (hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282)); }
       }
 
       [LiquidTechnologies.Runtime.AttributeInfoEnum("BASE-DATA-TYPE", "http://www.asam.net/xml", true, typeof(Enumerations), "BASE_DATA_TYPEFromString", "BASE_DATA_TYPEToString", null)]
@@ -210,7 +240,7 @@ namespace TALRETRA
          [MethodImpl(MethodImplOptions.NoInlining)]
          set
          {
-            if (value == null){ m_BIT_LENGTH = null; return;} ClearChoice(StringDecoder.Instance.Decode(2410));
+            if (value == null){ m_BIT_LENGTH = null; return;} ClearChoice(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2410));
             m_BIT_LENGTH = value;
          }
       }
@@ -223,7 +253,7 @@ namespace TALRETRA
          [MethodImpl(MethodImplOptions.NoInlining)]
          set
          {
-            if (value == null) ClearChoice(""); else ClearChoice(StringDecoder.Instance.Decode(2434));
+            if (value == null) ClearChoice(""); else ClearChoice(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2434));
             m_CODED_TYPE_Seq = value;
          }
       }
@@ -240,7 +270,7 @@ namespace TALRETRA
       public override string Namespace
        {
          [MethodImpl(MethodImplOptions.NoInlining)]
-         get { return (StringDecoder.Instance.Decode(2282)); }
+         get { return (hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282)); }
       }
 
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -250,6 +280,16 @@ namespace TALRETRA
    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "CODED-TYPE_Seq", "http://www.asam.net/xml", false, false, false)]
    public partial class CODED_TYPE_Seq : fibex4flexrayLib.XmlCommonBase
    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      public CODED_TYPE_Seq() : this("CODED-TYPE_Seq")
+      {
+      }
+
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      public CODED_TYPE_Seq(string elementName) : base(elementName)
+      {
+      }
+
       protected uint m_MIN_LENGTH;
       protected uint? m_MAX_LENGTH;
       [MethodImpl(MethodImplOptions.NoInlining)]
@@ -271,7 +311,7 @@ namespace TALRETRA
       protected override string TargetNamespace
        {
          [MethodImpl(MethodImplOptions.NoInlining)]
-         get { return (StringDecoder.Instance.Decode(2282)); }
+         get { return (hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282)); }
       }
 
       [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("MIN-LENGTH", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_positiveInteger, null,
@@ -306,7 +346,7 @@ namespace TALRETRA
       public override string Namespace
        {
          [MethodImpl(MethodImplOptions.NoInlining)]
-         get { return (StringDecoder.Instance.Decode(2282)); }
+         get { return (hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282)); }
       }
 
       [MethodImpl(MethodImplOptions.NoInlining)]

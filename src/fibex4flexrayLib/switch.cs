@@ -6,6 +6,16 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.XML_ELEMENT, "SWITCH", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class switch_ : fibex4flexrayLib.XmlCommonBase, INAMED_ELEMENT_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public switch_() : this("SWITCH")
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public switch_(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

@@ -7,6 +7,14 @@ namespace fx
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"ECUS","http://www.asam.net/xml/fbx",true,false,false)]
     public partial class ECUS:fibex4flexrayLib.XmlCommonBase
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ECUS() : this("ECUS") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ECUS(string elementName) : base(elementName) {
+        }
+
         // Members
         // Complex content
         protected EXTENT m_EXTENT;

@@ -11,6 +11,14 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-PORT-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class ECU_PORT_TYPE : XmlCommonBase
     {
+        public ECU_PORT_TYPE() : this("ECU-PORT-TYPE")
+        {
+        }
+
+        public ECU_PORT_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected String m_ID;
         protected XmlObjectCollection<TALRETRA.DESC> m_DESC;
         protected FRAME_TRIGGERING_REF m_FRAME_TRIGGERING_REF;

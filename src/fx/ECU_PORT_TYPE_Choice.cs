@@ -11,6 +11,14 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECU-PORT-TYPE_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
     public partial class ECU_PORT_TYPE_Choice : XmlCommonBase
     {
+        public ECU_PORT_TYPE_Choice() : this("ECU-PORT-TYPE_Choice")
+        {
+        }
+
+        public ECU_PORT_TYPE_Choice(string elementName) : base(elementName)
+        {
+        }
+
         protected INCLUDED_PDUS m_INCLUDED_PDUS;
         protected COMPLETE_FRAME m_COMPLETE_FRAME;
         protected String _validElement = "";

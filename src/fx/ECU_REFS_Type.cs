@@ -7,6 +7,14 @@ namespace fx
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"ECU-REFS","http://www.asam.net/xml/fbx",true,false,false)]
     public partial class ECU_REFS:fibex4flexrayLib.XmlCommonBase
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ECU_REFS() : this("ECU-REFS") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ECU_REFS(string elementName) : base(elementName) {
+        }
+
         // Members
         // Container for one or more complex objects that can be repeated
         protected fibex4flexrayLib.XmlObjectCollection<ECU_REF> m_ECU_REF;

@@ -7,6 +7,14 @@ namespace fx
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"ECU-REF","http://www.asam.net/xml/fbx",true,false,false)]
     public partial class ECU_REF:fibex4flexrayLib.XmlCommonBase
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ECU_REF() : this("ECU-REF") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ECU_REF(string elementName) : base(elementName) {
+        }
+
         // Members
         protected String m_ID_REF;
         

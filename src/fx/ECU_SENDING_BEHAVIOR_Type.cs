@@ -7,6 +7,14 @@ namespace fx
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"ECU-SENDING-BEHAVIORS","http://www.asam.net/xml/fbx",true,false,false)]
     public partial class ECU_SENDING_BEHAVIORS:fibex4flexrayLib.XmlCommonBase
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ECU_SENDING_BEHAVIORS() : this("ECU-SENDING-BEHAVIORS") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ECU_SENDING_BEHAVIORS(string elementName) : base(elementName) {
+        }
+
         // Members
         // Container for one or more complex objects that can be repeated
         protected fibex4flexrayLib.XmlObjectCollection<ECU_SENDING_BEHAVIOR_TYPE> m_ECU_SENDING_BEHAVIOR;

@@ -6,6 +6,14 @@ namespace fx
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"EXTENT", @"http://www.asam.net/xml/fbx", true, false, false)]
 public partial class EXTENT : fibex4flexrayLib.XmlCommonBase
 {
+	public EXTENT() : this("EXTENT")
+	{
+	}
+
+	public EXTENT(string elementName) : base(elementName)
+	{
+	}
+
 protected Nullable<bool> m_FULL;
 protected string _primitiveValue;
 

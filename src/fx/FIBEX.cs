@@ -6,6 +6,14 @@ namespace fx
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"FIBEX", @"http://www.asam.net/xml/fbx", true, false, false)]
 public partial class FIBEX : fibex4flexrayLib.XmlCommonBase
 {
+	public FIBEX() : this("FIBEX")
+	{
+	}
+
+	public FIBEX(string elementName) : base(elementName)
+	{
+	}
+
 protected Enumerations.VERSION_TYPE m_VERSION;
 protected PROJECT_TYPE m_PROJECT;
 protected PROTOCOLS m_PROTOCOLS;

@@ -15,6 +15,22 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"FUNCTION-REQS","http://www.asam.net/xml/fbx", true,false,false)]
 	public partial class FUNCTION_REQS : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'FUNCTION-REQS' element.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public FUNCTION_REQS() : this("FUNCTION-REQS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'FUNCTION-REQS' type.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public FUNCTION_REQS(string elementName) : base(elementName)
+		{
+		}
+
 		protected XmlObjectCollection<FUNCTION_REQ_TYPE> m_FUNCTION_REQ;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -15,6 +15,22 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"FUNCTION-REQ-TYPE","http://www.asam.net/xml/fbx", true,false,false)]
 	public partial class FUNCTION_REQ_TYPE : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'FUNCTION-REQ-TYPE' element.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public FUNCTION_REQ_TYPE() : this("FUNCTION-REQ-TYPE")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'FUNCTION-REQ-TYPE' type.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public FUNCTION_REQ_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		protected FUNCTION_REFS m_FUNCTION_REFS;
 		protected TIME_RANGE_TYPE m_CYCLE_PERIOD;
 		protected TIME_RANGE_TYPE m_CYCLE_OFFSET;

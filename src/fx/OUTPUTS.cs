@@ -20,10 +20,10 @@ namespace fx
     // =============
     // Creates an instance of the element class
     [System.Runtime.CompilerServices.CompilerGenerated]
-    public OUTPUTS(): base("OUTPUTS", "http://www.asam.net/xml/fbx")
+    public OUTPUTS(): base("OUTPUTS")
     { }
     [System.Runtime.CompilerServices.CompilerGenerated]
-    protected OUTPUTS(string elementName) : base(elementName, "http://www.asam.net/xml/fbx")
+    public OUTPUTS(string elementName) : base(elementName)
     { }
 
     // init

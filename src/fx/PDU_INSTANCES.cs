@@ -18,10 +18,10 @@ namespace fx
     // =============
     // Creates an instance of the element class
     [System.Runtime.CompilerServices.CompilerGenerated]
-    public PDU_INSTANCES(): base("PDU-INSTANCES", "http://www.asam.net/xml/fbx")
+    public PDU_INSTANCES(): base("PDU-INSTANCES")
     { }
     [System.Runtime.CompilerServices.CompilerGenerated]
-    protected PDU_INSTANCES(string elementName) : base(elementName, "http://www.asam.net/xml/fbx")
+    public PDU_INSTANCES(string elementName) : base(elementName)
     { }
 
     // init

@@ -8,6 +8,22 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROCESSING-INFORMATION", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PROCESSING_INFORMATION : fibex4flexrayLib.XmlCommonBase
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'PROCESSING-INFORMATION' element.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PROCESSING_INFORMATION() : this("PROCESSING-INFORMATION")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'PROCESSING-INFORMATION' type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PROCESSING_INFORMATION(string elementName) : base(elementName)
+        {
+        }
+
         #region Variables
         /// <summary>
         /// Holds the value of the UNIT_SPEC element in the C# class.
@@ -26,7 +42,7 @@ namespace fx
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            cq1QH3cadNwKwaXC3N.hl0IvNBge8SMaFpatb.aqdqWQcGP = 0;
+            fibex4flexrayLib.Registration.RegistrationIndicator = 0;
             m_UNIT_SPEC = null;
             m_CODINGS = null;
         }

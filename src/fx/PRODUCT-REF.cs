@@ -8,6 +8,22 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PRODUCT-REF", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PRODUCT_REF : fibex4flexrayLib.XmlCommonBase
     {
+                /// <summary>
+                /// Constructs a default XmlObject for the 'PRODUCT-REF' element.
+                /// </summary>
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                public PRODUCT_REF() : this("PRODUCT-REF")
+                {
+                }
+
+                /// <summary>
+                /// Constructs a XmlObject for an element with a given name for the 'PRODUCT-REF' type.
+                /// </summary>
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                public PRODUCT_REF(string elementName) : base(elementName)
+                {
+                }
+
                 #region Variables
         /// <summary>
         /// Holds the value of the ID_REF attribute in the C# class.
@@ -22,7 +38,7 @@ namespace fx
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            cq1QH3cadNwKwaXC3N.hl0IvNBge8SMaFpatb.aqdqWQcGP = 0;
+            fibex4flexrayLib.Registration.RegistrationIndicator = 0;
             m_ID_REF = "";
         }
         /// <summary>

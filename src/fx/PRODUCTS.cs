@@ -8,6 +8,22 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PRODUCTS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PRODUCTS : fibex4flexrayLib.XmlCommonBase
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'PRODUCTS' element.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PRODUCTS() : this("PRODUCTS")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'PRODUCTS' type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PRODUCTS(string elementName) : base(elementName)
+        {
+        }
+
         #region Variables
         /// <summary>
         /// Holds the value of the PRODUCT element in the C# class.
@@ -22,7 +38,7 @@ namespace fx
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            cq1QH3cadNwKwaXC3N.hl0IvNBge8SMaFpatb.aqdqWQcGP = 0;
+            fibex4flexrayLib.Registration.RegistrationIndicator = 0;
             m_PRODUCT = new fibex4flexrayLib.XmlObjectCollection<PRODUCT_TYPE>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(20310), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), 1, -1, false);
         }
         /// <summary>

@@ -7,6 +7,16 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SIGNAL-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class SIGNAL_TYPE : fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, INAMED_ELEMENT_TYPE
 	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SIGNAL_TYPE() : this("SIGNAL-TYPE")
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public SIGNAL_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

@@ -3,6 +3,20 @@ namespace fx
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FUNC-INPUT-PORT-REF", @"http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FUNC_INPUT_PORT_REF : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'FUNC-INPUT-PORT-REF' element.
+		/// </summary>
+		public FUNC_INPUT_PORT_REF() : this("FUNC-INPUT-PORT-REF")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'FUNC-INPUT-PORT-REF' type.
+		/// </summary>
+		public FUNC_INPUT_PORT_REF(string elementName) : base(elementName)
+		{
+		}
+
 		#region Set slots to default value
 		protected override void Init()
 		{

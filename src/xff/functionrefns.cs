@@ -4,6 +4,14 @@ namespace fx{
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-OUTPUT-PORTS", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class FUNCTION_OUTPUT_PORTS : XmlCommonBase
 {
+   public FUNCTION_OUTPUT_PORTS() : this("FUNCTION-OUTPUT-PORTS")
+   {
+   }
+
+   public FUNCTION_OUTPUT_PORTS(string elementName) : base(elementName)
+   {
+   }
+
    protected XmlObjectCollection<FUNC_PORT_TYPE> m_OUTPUT_PORT;
 
    protected override void Init()

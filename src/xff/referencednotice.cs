@@ -4,6 +4,14 @@ namespace fx{
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class FUNCTION_REF : XmlCommonBase
 {
+   public FUNCTION_REF() : this("FUNCTION-REF")
+   {
+   }
+
+   public FUNCTION_REF(string elementName) : base(elementName)
+   {
+   }
+
    protected string m_ID_REF;
 
    protected override void Init()

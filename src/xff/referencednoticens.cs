@@ -4,6 +4,14 @@ namespace fx{
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class FUNCTION_REFS : XmlCommonBase
 {
+   public FUNCTION_REFS() : this("FUNCTION-REFS")
+   {
+   }
+
+   public FUNCTION_REFS(string elementName) : base(elementName)
+   {
+   }
+
    protected XmlObjectCollection<FUNCTION_REF> m_FUNCTION_REF;
 
    protected override void Init()

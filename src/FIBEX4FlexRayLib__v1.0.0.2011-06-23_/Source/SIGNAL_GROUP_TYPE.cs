@@ -8,6 +8,22 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SIGNAL-GROUP-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class SIGNAL_GROUP_TYPE : fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE, XmlObjectInterface, ICloneable, INAMED_ELEMENT_TYPE
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'SIGNAL-GROUP-TYPE' element.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public SIGNAL_GROUP_TYPE() : this("SIGNAL-GROUP-TYPE")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'SIGNAL-GROUP-TYPE' type.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public SIGNAL_GROUP_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		protected String m_ID;
 		protected String m_OID;
 		protected String m_SHORT_NAME;

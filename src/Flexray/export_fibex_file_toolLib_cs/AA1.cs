@@ -8,6 +8,20 @@ namespace TALRETRA {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPANY-DATA", "http://www.asam.net/xml", true, false, false)]
     public partial class COMPANY_DATA : fibex4flexrayLib.XmlCommonBase {
         /// <summary>
+        /// Constructs a default XmlObject for the 'COMPANY-DATA' element.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPANY_DATA() : this("COMPANY-DATA") {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'COMPANY-DATA' type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPANY_DATA(string elementName) : base(elementName) {
+        }
+
+        /// <summary>
         /// Field for ID
         /// <para>Optional</para>
         /// <para>Has a default value</para>
@@ -55,7 +69,7 @@ namespace TALRETRA {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init() {
-            cq1QH3cadNwKwaXC3N.hl0IvNBge8SMaFpatb.aqdqWQcGP = 0;
+            fibex4flexrayLib.Registration.RegistrationIndicator = 0;
             this.m_ID = "";
             this.m_ROLE = fibex4flexrayLib.Enumerations.COMPANY_DATA_ROLE.MANUFACTURER;
             this.m_SHORT_NAME = "";
@@ -255,7 +269,7 @@ namespace TALRETRA {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void EnsureRuntime() {
-            W0ijaUFWdnfmBMXTkx.rSLvFOEvIyygYjshdc.BFIBn5gzbPXOt();
+            RuntimeSupport.RuntimeInitializer.Initialize();
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

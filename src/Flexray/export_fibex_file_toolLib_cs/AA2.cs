@@ -8,6 +8,20 @@ namespace TALRETRA {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPANY-DATA-REF", "http://www.asam.net/xml", true, false, false)]
     public partial class COMPANY_DATA_REF : fibex4flexrayLib.XmlCommonBase {
         /// <summary>
+        /// Constructs a default XmlObject for the 'COMPANY-DATA-REF' element.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPANY_DATA_REF() : this("COMPANY-DATA-REF") {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'COMPANY-DATA-REF' type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPANY_DATA_REF(string elementName) : base(elementName) {
+        }
+
+        /// <summary>
         /// Field for ID-REF
         /// <para>One (minimum)</para>
         /// <para>One (maximum)</para>
@@ -21,7 +35,7 @@ namespace TALRETRA {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init() {
-            cq1QH3cadNwKwaXC3N.hl0IvNBge8SMaFpatb.aqdqWQcGP = 0;
+            fibex4flexrayLib.Registration.RegistrationIndicator = 0;
             this.m_ID_REF = "";
         }
         
@@ -96,7 +110,7 @@ namespace TALRETRA {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void EnsureRuntime() {
-            W0ijaUFWdnfmBMXTkx.rSLvFOEvIyygYjshdc.BFIBn5gzbPXOt();
+            RuntimeSupport.RuntimeInitializer.Initialize();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -8,6 +8,20 @@ namespace TALRETRA {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPANIES-DATA", "http://www.asam.net/xml", true, false, false)]
     public partial class COMPANIES_DATA : fibex4flexrayLib.XmlCommonBase {
         /// <summary>
+        /// Constructs a default XmlObject for the 'COMPANIES-DATA' element.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPANIES_DATA() : this("COMPANIES-DATA") {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'COMPANIES-DATA' type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public COMPANIES_DATA(string elementName) : base(elementName) {
+        }
+
+        /// <summary>
         /// Field for COMPANY-DATA
         /// <para>One (minimum)</para>
         /// <para>One or many (maximum)</para>
@@ -20,7 +34,7 @@ namespace TALRETRA {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init() {
-            cq1QH3cadNwKwaXC3N.hl0IvNBge8SMaFpatb.aqdqWQcGP = 0;
+            fibex4flexrayLib.Registration.RegistrationIndicator = 0;
             this.m_COMPANY_DATA = new fibex4flexrayLib.XmlObjectCollection<COMPANY_DATA>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2530), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282), 1, -1, false);
         }
         
@@ -100,7 +114,7 @@ namespace TALRETRA {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void EnsureRuntime() {
-            W0ijaUFWdnfmBMXTkx.rSLvFOEvIyygYjshdc.BFIBn5gzbPXOt();
+            RuntimeSupport.RuntimeInitializer.Initialize();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -21,6 +21,14 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"SYSTEM-TRIGGER", @"http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SYSTEM_TRIGGER : XmlCommonBase
     {
+        public SYSTEM_TRIGGER() : this("SYSTEM-TRIGGER")
+        {
+        }
+
+        public SYSTEM_TRIGGER(string elementName) : base(elementName)
+        {
+        }
+
         protected XmlEnumTypeCollection<Enumerations.EXECUTE_CONDITION_SYSTEM_STATE_TYPE> m_SYSTEM_STATE;
 
         protected override void Init()
@@ -69,6 +77,14 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"SYSTEM-TRIGGER", @"http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SYSTEM_TRIGGERA : XmlCommonBase
     {
+        public SYSTEM_TRIGGERA() : this("SYSTEM-TRIGGER")
+        {
+        }
+
+        public SYSTEM_TRIGGERA(string elementName) : base(elementName)
+        {
+        }
+
         protected XmlEnumTypeCollection<Enumerations.ACTIVE_CONDITION_SYSTEM_STATE_TYPE> m_SYSTEM_STATE;
 
         protected override void Init()
@@ -117,6 +133,14 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"TIME-RANGE-TYPE", @"http://www.asam.net/xml/fbx", true, false, false)]
     public partial class TIME_RANGE_TYPE : XmlCommonBase
     {
+        public TIME_RANGE_TYPE() : this("TIME-RANGE-TYPE")
+        {
+        }
+
+        public TIME_RANGE_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected XmlDateTimeSpan m_VALUE;
 
         protected TOLERANCE m_TOLERANCE;
@@ -196,6 +220,14 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"TOLERANCE", @"http://www.asam.net/xml/fbx", true, false, false)]
     public partial class TOLERANCE : XmlCommonBase
     {
+        public TOLERANCE() : this("TOLERANCE")
+        {
+        }
+
+        public TOLERANCE(string elementName) : base(elementName)
+        {
+        }
+
         protected XmlDateTimeSpan m_MIN_VALUE;
 
         protected XmlDateTimeSpan m_MAX_VALUE;

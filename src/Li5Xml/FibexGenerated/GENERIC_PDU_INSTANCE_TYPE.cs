@@ -13,6 +13,16 @@ namespace fx
 		true, true, false)]
     public partial class GENERIC_PDU_INSTANCE_TYPE : fibex4flexrayLib.XmlCommonBase, IGENERIC_PDU_INSTANCE_TYPE, XmlObjectInterface, ICloneable
     {
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public GENERIC_PDU_INSTANCE_TYPE() : this("GENERIC-PDU-INSTANCE-TYPE")
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public GENERIC_PDU_INSTANCE_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_ID;
 		protected fx.PDU_REF m_PDU_REF;
 		protected fx.MANUFACTURER_PDU_INSTANCE_EXTENSION m_MANUFACTURER_EXTENSION;

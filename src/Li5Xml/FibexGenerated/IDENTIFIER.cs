@@ -13,6 +13,16 @@ namespace fx
 		true, false, false)]
     public partial class IDENTIFIER : fibex4flexrayLib.XmlCommonBase
     {
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public IDENTIFIER() : this("IDENTIFIER")
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public IDENTIFIER(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_IDENTIFIER_VALUE;
 		protected fx.MANUFACTURER_IDENTIFIER_EXTENSION m_MANUFACTURER_EXTENSION;
 		

@@ -14,6 +14,16 @@ namespace fx
 		true, false, false)]
     public partial class INCLUDED_PDUS : fibex4flexrayLib.XmlCommonBase
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public INCLUDED_PDUS() : this("INCLUDED-PDUS")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public INCLUDED_PDUS(string elementName) : base(elementName)
+        {
+        }
+
 		
 		
         //

@@ -6,6 +6,16 @@ namespace TALRETRA;
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATE", "http://www.asam.net/xml", true, false, false)]
 public partial class DATE : XmlCommonBase
 {
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public DATE() : this("DATE")
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public DATE(string elementName) : base(elementName)
+	{
+	}
+
 	protected XmlDateTime _primitiveValue;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,7 +37,7 @@ public partial class DATE : XmlCommonBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return EncodedStrings.Get(2282);
+			return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
 		}
 	}
 
@@ -51,7 +61,7 @@ public partial class DATE : XmlCommonBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return EncodedStrings.Get(2282);
+			return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
 		}
 	}
 
@@ -64,6 +74,16 @@ public partial class DATE : XmlCommonBase
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DESC", "http://www.asam.net/xml", true, false, false)]
 public partial class DESC : XmlCommonBase
 {
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public DESC() : this("DESC")
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public DESC(string elementName) : base(elementName)
+	{
+	}
+
 	protected string m_Lang;
 
 	protected string m_TYPE;
@@ -93,7 +113,7 @@ public partial class DESC : XmlCommonBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return EncodedStrings.Get(2282);
+			return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
 		}
 	}
 
@@ -161,7 +181,7 @@ public partial class DESC : XmlCommonBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return EncodedStrings.Get(2282);
+			return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
 		}
 	}
 
@@ -174,12 +194,22 @@ public partial class DESC : XmlCommonBase
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DOC-REVISIONS", "http://www.asam.net/xml", true, false, false)]
 public partial class DOC_REVISIONS : XmlCommonBase
 {
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public DOC_REVISIONS() : this("DOC-REVISIONS")
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public DOC_REVISIONS(string elementName) : base(elementName)
+	{
+	}
+
 	protected XmlObjectCollection<REVISION_TYPE> m_DOC_REVISION;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void Init()
 	{
-		m_DOC_REVISION = new XmlObjectCollection<REVISION_TYPE>(EncodedStrings.Get(3460), EncodedStrings.Get(2282), 1, -1, false);
+		m_DOC_REVISION = new XmlObjectCollection<REVISION_TYPE>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(3460), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282), 1, -1, false);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -198,7 +228,7 @@ public partial class DOC_REVISIONS : XmlCommonBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return EncodedStrings.Get(2282);
+			return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
 		}
 	}
 
@@ -217,7 +247,7 @@ public partial class DOC_REVISIONS : XmlCommonBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return EncodedStrings.Get(2282);
+			return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
 		}
 	}
 

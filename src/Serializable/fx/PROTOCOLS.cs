@@ -12,6 +12,12 @@ namespace fx {
 		  "http://www.asam.net/xml/fbx",
 		  true, false, false)]
 	public partial class PROTOCOLS : fibex4flexrayLib.XmlCommonBase {
+		public PROTOCOLS() : this("PROTOCOLS") {
+		}
+
+		public PROTOCOLS(string elementName) : base(elementName) {
+		}
+
 
 		// ------------------------------------------------------------------------
 		#region Methods

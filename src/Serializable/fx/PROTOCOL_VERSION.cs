@@ -12,6 +12,12 @@ namespace fx {
 		  "http://www.asam.net/xml/fbx",
 		  true, false, false)]
 	public partial class PROTOCOL_VERSION : fibex4flexrayLib.XmlCommonBase {
+		public PROTOCOL_VERSION() : this("PROTOCOL-VERSION") {
+		}
+
+		public PROTOCOL_VERSION(string elementName) : base(elementName) {
+		}
+
 
 		// ------------------------------------------------------------------------
 		#region Methods

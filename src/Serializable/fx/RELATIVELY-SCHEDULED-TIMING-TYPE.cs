@@ -12,6 +12,12 @@ namespace fx {
 		  "http://www.asam.net/xml/fbx",
 		  true, false, false)]
 	public partial class RELATIVELY_SCHEDULED_TIMING_TYPE : fibex4flexrayLib.XmlCommonBase {
+		public RELATIVELY_SCHEDULED_TIMING_TYPE() : this("RELATIVELY-SCHEDULED-TIMING-TYPE") {
+		}
+
+		public RELATIVELY_SCHEDULED_TIMING_TYPE(string elementName) : base(elementName) {
+		}
+
 
 		// ------------------------------------------------------------------------
 		#region Methods

@@ -5,6 +5,16 @@ namespace fx
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "GATEWAYS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class GATEWAYS : XmlCommonBase
     {
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public GATEWAYS() : this("GATEWAYS")
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public GATEWAYS(string elementName) : base(elementName)
+        {
+        }
+
         protected EXTENT m_EXTENT;
         protected XmlObjectCollection<GATEWAY_TYPE> m_GATEWAY;
 

@@ -6,6 +6,16 @@ namespace fx
 	
 	public partial class MANUFACTURER_OPTIMISED_MAPPING_EXTENSION : fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable 
 	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public MANUFACTURER_OPTIMISED_MAPPING_EXTENSION() : this("MANUFACTURER-OPTIMISED-MAPPING-EXTENSION")
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public MANUFACTURER_OPTIMISED_MAPPING_EXTENSION(string elementName) : base(elementName)
+		{
+		}
+
 		
 		
 		// Content

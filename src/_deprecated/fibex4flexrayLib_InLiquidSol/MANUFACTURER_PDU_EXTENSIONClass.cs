@@ -6,6 +6,16 @@ namespace fx
 	
 	public partial class MANUFACTURER_PDU_EXTENSION : fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable 
 	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public MANUFACTURER_PDU_EXTENSION() : this("MANUFACTURER-PDU-EXTENSION")
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public MANUFACTURER_PDU_EXTENSION(string elementName) : base(elementName)
+		{
+		}
+
 		
 		
 		// Content

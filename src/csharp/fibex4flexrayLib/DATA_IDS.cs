@@ -8,12 +8,26 @@ namespace fx
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-IDS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class DATA_IDS : XmlCommonBase 
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'DATA-IDS' element.
+        /// </summary>
+        public DATA_IDS() : this("DATA-IDS")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'DATA-IDS' type.
+        /// </summary>
+        public DATA_IDS(string elementName) : base(elementName)
+        {
+        }
+
 
         protected XmlObjectCollection<DATA_ID_TYPE> m_DATA_IDs;
 
         protected override void Init()
         {
-            Registration.iRegistrationIndicator = 0;
+            Registration.RegistrationIndicator = 0;
             // Initialise any locals or properties in this class
             
             m_DATA_IDs = new XmlObjectCollection<DATA_ID_TYPE>("DATA-ID", "http://www.asam.net/xml/fbx", (int)1, (int)-1, false);

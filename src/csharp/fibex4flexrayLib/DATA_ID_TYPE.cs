@@ -8,12 +8,26 @@ namespace fx
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-ID", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class DATA_ID_TYPE : XmlCommonBase 
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'DATA-ID' element.
+        /// </summary>
+        public DATA_ID_TYPE() : this("DATA-ID")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'DATA-ID' type.
+        /// </summary>
+        public DATA_ID_TYPE(string elementName) : base(elementName)
+        {
+        }
+
 
         protected String m_ID;
 
         protected override void Init()
         {
-            Registration.iRegistrationIndicator = 0;
+            Registration.RegistrationIndicator = 0;
             // Initialise any locals or properties in this class
 			m_ID = "";
         

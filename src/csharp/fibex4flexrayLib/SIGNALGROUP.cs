@@ -8,13 +8,27 @@ namespace fx
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SIGNALGROUP", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SIGNALGROUP : XmlCommonBase 
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'SIGNALGROUP' element.
+        /// </summary>
+        public SIGNALGROUP() : this("SIGNALGROUP")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'SIGNALGROUP' type.
+        /// </summary>
+        public SIGNALGROUP(string elementName) : base(elementName)
+        {
+        }
+
 
         protected String m_ID_REF;
         protected DATA_IDS m_DATA_IDS;
 
         protected override void Init()
         {
-            Registration.iRegistrationIndicator = 0;
+            Registration.RegistrationIndicator = 0;
         }
 
         /// <summary>

@@ -7,6 +7,20 @@ namespace fx {
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ChoiceCls, "SEGMENT-POSITION_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
     public partial class SEGMENT_POSITION_Choice : fibex4flexrayLib.XmlCommonBase {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'SEGMENT-POSITION_Choice' element.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SEGMENT_POSITION_Choice() : this("SEGMENT-POSITION_Choice") {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'SEGMENT-POSITION_Choice' type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SEGMENT_POSITION_Choice(string elementName) : base(elementName) {
+        }
+
         protected SIGNAL_INSTANCE_TYPE_Choice_Seq m_SIGNAL_INSTANCE_TYPE_Choice_Seq;
 
         protected System.Nullable<ushort> m_SEQUENCE_NUMBER;
@@ -123,6 +137,20 @@ namespace fx {
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SeqCls, "SEGMENT-POSITIONS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SEGMENT_POSITIONS : fibex4flexrayLib.XmlCommonBase {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'SEGMENT-POSITIONS' element.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SEGMENT_POSITIONS() : this("SEGMENT-POSITIONS") {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'SEGMENT-POSITIONS' type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SEGMENT_POSITIONS(string elementName) : base(elementName) {
+        }
+
         protected fibex4flexrayLib.XmlObjectCollection<SEGMENT_POSITION> m_SEGMENT_POSITION;
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -184,6 +212,20 @@ namespace fx {
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SeqCls, "SIGNAL-GROUPS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class SIGNAL_GROUPS : fibex4flexrayLib.XmlCommonBase {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'SIGNAL-GROUPS' element.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SIGNAL_GROUPS() : this("SIGNAL-GROUPS") {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'SIGNAL-GROUPS' type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SIGNAL_GROUPS(string elementName) : base(elementName) {
+        }
+
         protected fibex4flexrayLib.XmlObjectCollection<SIGNAL_GROUP_TYPE> m_SIGNAL_GROUP;
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -5,6 +5,14 @@ namespace fx
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CLUSTER-REF", "http://www.asam.net/xml/fbx", true,false, false)]
 public partial class CLUSTER_REF : fibex4flexrayLib.XmlCommonBase
 {
+	public CLUSTER_REF() : this("CLUSTER-REF")
+	{
+	}
+
+	public CLUSTER_REF(string elementName) : base(elementName)
+	{
+	}
+
 
 #region -- Member Variables  --
 

@@ -5,6 +5,14 @@ namespace fx
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CLUSTERS", "http://www.asam.net/xml/fbx", true,false, false)]
 public partial class CLUSTERS : fibex4flexrayLib.XmlCommonBase
 {
+	public CLUSTERS() : this("CLUSTERS")
+	{
+	}
+
+	public CLUSTERS(string elementName) : base(elementName)
+	{
+	}
+
 
 #region -- Member Variables  --
 

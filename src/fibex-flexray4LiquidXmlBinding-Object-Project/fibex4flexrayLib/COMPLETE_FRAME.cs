@@ -6,6 +6,20 @@ namespace fx
 	public partial class COMPLETE_FRAME: fibex4flexrayLib.XmlCommonBase
 	{
         /// <summary>
+        /// Constructs a default XmlObject for the 'COMPLETE-FRAME' element.
+        /// </summary>
+        public COMPLETE_FRAME() : this("COMPLETE-FRAME")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'COMPLETE-FRAME' type.
+        /// </summary>
+        public COMPLETE_FRAME(string elementName) : base(elementName)
+        {
+        }
+
+        /// <summary>
         /// Initialises this instance of the COMPLETE-FRAME class.
         /// </summary>
         /// <remarks>This method is a part of the internal implementation and is not intended to be used directly from user code.</remarks>

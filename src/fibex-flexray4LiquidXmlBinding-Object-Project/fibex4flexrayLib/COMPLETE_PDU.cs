@@ -6,6 +6,20 @@ namespace fx
 	public partial class COMPLETE_PDU: fibex4flexrayLib.XmlCommonBase
 	{
         /// <summary>
+        /// Constructs a default XmlObject for the 'COMPLETE-PDU' element.
+        /// </summary>
+        public COMPLETE_PDU() : this("COMPLETE-PDU")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'COMPLETE-PDU' type.
+        /// </summary>
+        public COMPLETE_PDU(string elementName) : base(elementName)
+        {
+        }
+
+        /// <summary>
         /// Initialises this instance of the COMPLETE-PDU class.
         /// </summary>
         /// <remarks>This method is a part of the internal implementation and is not intended to be used directly from user code.</remarks>

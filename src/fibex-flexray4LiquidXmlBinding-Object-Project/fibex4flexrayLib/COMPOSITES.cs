@@ -5,6 +5,20 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.CT_Complex, "COMPOSITES", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class COMPOSITES: fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'COMPOSITES' element.
+		/// </summary>
+		public COMPOSITES() : this("COMPOSITES")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'COMPOSITES' type.
+		/// </summary>
+		public COMPOSITES(string elementName) : base(elementName)
+		{
+		}
+
 		protected EXTENT m_EXTENT;
 		protected fibex4flexrayLib.XmlObjectCollection<COMPOSITE_TYPE> m_COMPOSITE;
 

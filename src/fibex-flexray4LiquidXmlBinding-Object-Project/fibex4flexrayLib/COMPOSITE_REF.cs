@@ -5,6 +5,20 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.CT_Complex, "COMPOSITE-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class COMPOSITE_REF: fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'COMPOSITE-REF' element.
+		/// </summary>
+		public COMPOSITE_REF() : this("COMPOSITE-REF")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'COMPOSITE-REF' type.
+		/// </summary>
+		public COMPOSITE_REF(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_ID_REF;
 
 		/// <summary>

@@ -5,6 +5,20 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.CT_Complex, "COMPOSITE-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class COMPOSITE_REFS: fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'COMPOSITE-REFS' element.
+		/// </summary>
+		public COMPOSITE_REFS() : this("COMPOSITE-REFS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'COMPOSITE-REFS' type.
+		/// </summary>
+		public COMPOSITE_REFS(string elementName) : base(elementName)
+		{
+		}
+
 		protected fibex4flexrayLib.XmlObjectCollection<COMPOSITE_REF> m_COMPOSITE_REF;
 
 		/// <summary>

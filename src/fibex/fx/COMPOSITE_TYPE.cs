@@ -7,6 +7,16 @@ namespace fx
 [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "COMPOSITE-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 public partial class COMPOSITE_TYPE : fibex4flexrayLib.XmlCommonBase , IREVISED_ELEMENT_TYPE, INAMED_ELEMENT_TYPE
 {
+	[MethodImpl( MethodImplOptions.NoInlining )]
+	public COMPOSITE_TYPE() : this("COMPOSITE-TYPE")
+	{
+	}
+
+	[MethodImpl( MethodImplOptions.NoInlining )]
+	public COMPOSITE_TYPE(string elementName) : base(elementName)
+	{
+	}
+
 	protected string m_ID;
 	protected string m_OID;
 	protected string m_SHORT_NAME;

@@ -8,6 +8,20 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.rtt_Sequence, XmlObjectBase.XmlElementType.et_Class, "PDU-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class PDU_REFS: fibex4flexrayLib.XmlCommonBase 
   {
+    /// <summary>
+    /// Constructs a default XmlObject for the 'PDU-REFS' element.
+    /// </summary>
+    public PDU_REFS() : this("PDU-REFS")
+    {
+    }
+
+    /// <summary>
+    /// Constructs a XmlObject for an element with a given name for the 'PDU-REFS' type.
+    /// </summary>
+    public PDU_REFS(string elementName) : base(elementName)
+    {
+    }
+
     //Member attributes
     
     

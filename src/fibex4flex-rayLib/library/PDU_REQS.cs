@@ -8,6 +8,20 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.rtt_Sequence, XmlObjectBase.XmlElementType.et_Class, "PDU-REQS", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class PDU_REQS: fibex4flexrayLib.XmlCommonBase 
   {
+    /// <summary>
+    /// Constructs a default XmlObject for the 'PDU-REQS' element.
+    /// </summary>
+    public PDU_REQS() : this("PDU-REQS")
+    {
+    }
+
+    /// <summary>
+    /// Constructs a XmlObject for an element with a given name for the 'PDU-REQS' type.
+    /// </summary>
+    public PDU_REQS(string elementName) : base(elementName)
+    {
+    }
+
     //Member attributes
     
     

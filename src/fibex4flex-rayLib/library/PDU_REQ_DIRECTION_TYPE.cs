@@ -8,6 +8,20 @@ namespace fx
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.rtt_Sequence, XmlObjectBase.XmlElementType.et_Class, "PDU-REQ-DIRECTION-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class PDU_REQ_DIRECTION_TYPE: fibex4flexrayLib.XmlCommonBase 
   {
+    /// <summary>
+    /// Constructs a default XmlObject for the 'PDU-REQ-DIRECTION-TYPE' element.
+    /// </summary>
+    public PDU_REQ_DIRECTION_TYPE() : this("PDU-REQ-DIRECTION-TYPE")
+    {
+    }
+
+    /// <summary>
+    /// Constructs a XmlObject for an element with a given name for the 'PDU-REQ-DIRECTION-TYPE' type.
+    /// </summary>
+    public PDU_REQ_DIRECTION_TYPE(string elementName) : base(elementName)
+    {
+    }
+
     //Member attributes
     
     

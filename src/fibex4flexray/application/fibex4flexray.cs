@@ -11,6 +11,20 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"CONTROLLER-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public class CONTROLLER_TYPE : fibex4flexrayLib.XmlCommonBase, ICONTROLLER_TYPE, INAMED_ELEMENT_TYPE
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'CONTROLLER-TYPE' element.
+		/// </summary>
+		public CONTROLLER_TYPE() : this("CONTROLLER-TYPE")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'CONTROLLER-TYPE' type.
+		/// </summary>
+		public CONTROLLER_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

@@ -10,6 +10,22 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GATEWAY-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class GATEWAY_TYPE : fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE, XmlObjectInterface, ICloneable, INAMED_ELEMENT_TYPE
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'GATEWAY-TYPE' element.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public GATEWAY_TYPE() : this("GATEWAY-TYPE")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'GATEWAY-TYPE' type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public GATEWAY_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected string m_ID;
         protected string m_OID;
         protected string m_SHORT_NAME;

@@ -3,6 +3,14 @@ namespace fx
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType. eNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eElement, "ABSOLUTELY-SCHEDULED-TIMING-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
   public partial class ABSOLUTELY_SCHEDULED_TIMING_TYPE : fibex4flexrayLib.XmlCommonBase
   {
+    public ABSOLUTELY_SCHEDULED_TIMING_TYPE() : this("ABSOLUTELY-SCHEDULED-TIMING-TYPE")
+    {
+    }
+
+    public ABSOLUTELY_SCHEDULED_TIMING_TYPE(string elementName) : base(elementName)
+    {
+    }
+
     protected override void Init()
     {
       m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
@@ -113,6 +121,14 @@ namespace fx
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.eChoice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eChoice, "ABSOLUTELY-SCHEDULED-TIMING-TYPE_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
   public partial class ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice : fibex4flexrayLib.XmlCommonBase
   {
+    public ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice() : this("ABSOLUTELY-SCHEDULED-TIMING-TYPE_Choice")
+    {
+    }
+
+    public ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice(string elementName) : base(elementName)
+    {
+    }
+
     protected override void Init()
     {
       _validElement = "";

@@ -2,6 +2,16 @@ namespace fx
 {
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "COMPOSITE-TYPE_Type_Seq_Choice", "http://www.asam.net/xml/fbx", false, false, false)]
 public partial class COMPOSITE_TYPE_Type_Seq_Choice : fibex4flexrayLib.XmlCommonBase  {
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	public COMPOSITE_TYPE_Type_Seq_Choice() : this("COMPOSITE-TYPE_Type_Seq_Choice")
+	{
+	}
+
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	public COMPOSITE_TYPE_Type_Seq_Choice(string elementName) : base(elementName)
+	{
+	}
+
 	protected COMPOSITE_REFS m_COMPOSITE_REFS;
 	protected PDU_REFS m_PDU_REFS;
 	protected ECU_REFS m_ECU_REFS;

@@ -2,6 +2,16 @@ namespace fx
 {
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONNECTOR-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class CONNECTOR_REF : fibex4flexrayLib.XmlCommonBase  {
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	public CONNECTOR_REF() : this("CONNECTOR-REF")
+	{
+	}
+
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	public CONNECTOR_REF(string elementName) : base(elementName)
+	{
+	}
+
 	protected string m_ID_REF;
 	
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -9,13 +9,27 @@ namespace fx
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eXocBase, XmlObjectBase.XmlElementType.eXetNone, "FRAME-TRIGGERINGS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FRAME_TRIGGERINGS : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'FRAME-TRIGGERINGS' element.
+		/// </summary>
+		public FRAME_TRIGGERINGS() : this("FRAME-TRIGGERINGS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'FRAME-TRIGGERINGS' type.
+		/// </summary>
+		public FRAME_TRIGGERINGS(string elementName) : base(elementName)
+		{
+		}
+
 		protected XmlObjectCollection<FRAME_TRIGGERING_TYPE> m_FRAME_TRIGGERING;
 		/// <summary>
 		/// Initializes this instance.
 		/// </summary>
 		protected override void Init()
 		{
-			Registration.iRegistrationIndicator = 0;
+			Registration.RegistrationIndicator = 0;
 			m_FRAME_TRIGGERING = new XmlObjectCollection<FRAME_TRIGGERING_TYPE>(@"http://www.asam.net/xml/fbx", @"http://www.asam.net/xml/fbx", 1, -1, false);
 		}
 		/// <summary> 

@@ -9,13 +9,27 @@ namespace fx
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eXocBase, XmlObjectBase.XmlElementType.eXetNone, "FRAME-TRIGGERING-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FRAME_TRIGGERING_REF : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'FRAME-TRIGGERING-REF' element.
+		/// </summary>
+		public FRAME_TRIGGERING_REF() : this("FRAME-TRIGGERING-REF")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'FRAME-TRIGGERING-REF' type.
+		/// </summary>
+		public FRAME_TRIGGERING_REF(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_ID_REF;
 		/// <summary>
 		/// Initializes this instance.
 		/// </summary>
 		protected override void Init()
 		{
-			Registration.iRegistrationIndicator = 0;
+			Registration.RegistrationIndicator = 0;
 			m_ID_REF = "";
 		}
 		/// <summary> 

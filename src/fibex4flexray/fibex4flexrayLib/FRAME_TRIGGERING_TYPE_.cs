@@ -9,6 +9,20 @@ namespace fx
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eXocBase, XmlObjectBase.XmlElementType.eXetNone, "FRAME-TRIGGERING-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class FRAME_TRIGGERING_TYPE : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'FRAME-TRIGGERING-TYPE' element.
+		/// </summary>
+		public FRAME_TRIGGERING_TYPE() : this("FRAME-TRIGGERING-TYPE")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'FRAME-TRIGGERING-TYPE' type.
+		/// </summary>
+		public FRAME_TRIGGERING_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		protected string m_ID;
 		protected FRAME_TIMINGS m_TIMINGS;
 		protected IDENTIFIER m_IDENTIFIER;
@@ -19,7 +33,7 @@ namespace fx
 		/// </summary>
 		protected override void Init()
 		{
-			Registration.iRegistrationIndicator = 0;
+			Registration.RegistrationIndicator = 0;
 			m_ID = "";
 			m_TIMINGS = null;
 			m_IDENTIFIER = null;

@@ -16,12 +16,20 @@ namespace fx
   ]
   public partial class INCLUDED_SIGNAL_TYPE : fibex4flexrayLib.XmlCommonBase
   { 
+    public INCLUDED_SIGNAL_TYPE() : this("INCLUDED-SIGNAL-TYPE")
+    {
+    }
+
+    public INCLUDED_SIGNAL_TYPE(string elementName) : base(elementName)
+    {
+    }
+
     protected string m_ID;
     protected SIGNAL_INSTANCE_REF m_SIGNAL_INSTANCE_REF;
 
     protected override void Init()
     {
-      _XmlGeneratedClassAlwaysRange = 0;
+      fibex4flexrayLib.Registration.RegistrationIndicator = 0;
       m_SIGNAL_INSTANCE_REF = new SIGNAL_INSTANCE_REF("SIGNAL-INSTANCE-REF");
     }
   

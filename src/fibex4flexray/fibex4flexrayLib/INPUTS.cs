@@ -16,12 +16,20 @@ namespace fx
   ]
   public partial class INPUTS : fibex4flexrayLib.XmlCommonBase
   { 
+    public INPUTS() : this("INPUTS")
+    {
+    }
+
+    public INPUTS(string elementName) : base(elementName)
+    {
+    }
+
     protected fibex4flexrayLib.XmlObjectCollection<ECU_PORT_TYPE> m_INPUT_PORT;
     protected string _validElement;
 
     protected override void Init()
     {
-      _XmlGeneratedClassAlwaysRange = 0;
+      fibex4flexrayLib.Registration.RegistrationIndicator = 0;
       m_INPUT_PORT = new fibex4flexrayLib.XmlObjectCollection<ECU_PORT_TYPE>("INPUT-PORT", "http://www.asam.net/xml/fbx", 1, -1, false);
       _validElement = "";
       m_INPUT_PORT.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(m_INPUT_PORT_OnCollectionChange);

@@ -16,11 +16,19 @@ namespace fx
   ]
   public partial class MANUFACTURER_ABSOLUTELY_SCHEDULED_TIMING_EXTENSION : fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   { 
+    public MANUFACTURER_ABSOLUTELY_SCHEDULED_TIMING_EXTENSION() : this("MANUFACTURER-ABSOLUTELY-SCHEDULED-TIMING-EXTENSION")
+    {
+    }
+
+    public MANUFACTURER_ABSOLUTELY_SCHEDULED_TIMING_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected string _primitiveValue;
 
     protected override void Init()
     {
-      _XmlGeneratedClassAlwaysRange = 0;
+      fibex4flexrayLib.Registration.RegistrationIndicator = 0;
       _primitiveValue=  "";
     }
   

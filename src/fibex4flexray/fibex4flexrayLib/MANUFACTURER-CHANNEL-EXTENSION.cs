@@ -16,11 +16,19 @@ namespace fx
   ]
   public partial class MANUFACTURER_CHANNEL_EXTENSION : fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
   { 
+    public MANUFACTURER_CHANNEL_EXTENSION() : this("MANUFACTURER-CHANNEL-EXTENSION")
+    {
+    }
+
+    public MANUFACTURER_CHANNEL_EXTENSION(string elementName) : base(elementName)
+    {
+    }
+
     protected string _primitiveValue;
 
     protected override void Init()
     {
-      _XmlGeneratedClassAlwaysRange = 0;
+      fibex4flexrayLib.Registration.RegistrationIndicator = 0;
       _primitiveValue=  "";
     }
   

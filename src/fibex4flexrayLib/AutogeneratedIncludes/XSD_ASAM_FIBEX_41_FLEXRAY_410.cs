@@ -32,6 +32,10 @@ namespace TALRETRA
 
 		#region Constructor---------------------------------------------------------------------
 
+		public PHYSICAL_DIMENSION_REF() : this("PHYSICAL-DIMENSION-REF")
+		{
+		}
+
 		public PHYSICAL_DIMENSION_REF(string elementName) : base(elementName)
 		{
 		}

@@ -25,6 +25,10 @@ namespace TALRETRA
 
 		#region Constructor---------------------------------------------------------------------
 
+		public PHYSICAL_DIMENSIONS() : this("PHYSICAL-DIMENSIONS")
+		{
+		}
+
 		public PHYSICAL_DIMENSIONS(string elementName) : base(elementName)
 		{
 		}

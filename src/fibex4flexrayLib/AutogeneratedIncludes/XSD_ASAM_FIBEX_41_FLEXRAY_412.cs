@@ -52,6 +52,10 @@ namespace TALRETRA
 
 		#region Constructor---------------------------------------------------------------------
 
+		public PHYSICAL_TYPE() : this("PHYSICAL-TYPE")
+		{
+		}
+
 		public PHYSICAL_TYPE(string elementName) : base(elementName)
 		{
 		}

@@ -32,6 +32,10 @@ namespace TALRETRA
 
 		#region Constructor---------------------------------------------------------------------
 
+		public REVISION_LABEL() : this("REVISION-LABEL")
+		{
+		}
+
 		public REVISION_LABEL(string elementName) : base(elementName)
 		{
 		}

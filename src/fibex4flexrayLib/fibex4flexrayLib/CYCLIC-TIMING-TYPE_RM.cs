@@ -7,6 +7,20 @@ using LiquidTechnologies.Runtime;
 namespace fx {
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CYCLIC-TIMING-TYPE","http://www.asam.net/xml/fbx", true, false, false)]
     public partial class CYCLIC_TIMING_TYPE : XmlCommonBase {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'CYCLIC-TIMING-TYPE' element.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public CYCLIC_TIMING_TYPE() : this("CYCLIC-TIMING-TYPE") {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'CYCLIC-TIMING-TYPE' type.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public CYCLIC_TIMING_TYPE(string elementName) : base(elementName) {
+        }
+
         protected TIME_RANGE_TYPE m_REPEATING_TIME_RANGE;
         protected TIME_RANGE_TYPE m_STARTING_TIME_RANGE;
         protected ACTIVE_CONDITION_TYPE m_ACTIVE_CONDITION;
@@ -18,13 +32,13 @@ namespace fx {
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init() {
-            m_REPEATING_TIME_RANGE = new TIME_RANGE_TYPE(StringTable.Get(14836));
+            m_REPEATING_TIME_RANGE = new TIME_RANGE_TYPE(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(14836));
             m_STARTING_TIME_RANGE = null;
             m_ACTIVE_CONDITION = null;
             m_START_CONDITION = null;
             m_STOP_CONDITION = null;
             m_FINAL_REPETITIONS = new Nullable<System.UInt16>();
-            m_DESC = new XmlObjectCollection<TALRETRA.DESC>(StringTable.Get(2580), StringTable.Get(2282), 0, -1, false);
+            m_DESC = new XmlObjectCollection<TALRETRA.DESC>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2580), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282), 0, -1, false);
             m_MANUFACTURER_EXTENSION = null;
         }
 
@@ -62,9 +76,9 @@ namespace fx {
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                Throw_IfPropertyIsNull(value, StringTable.Get(14880));
+                Throw_IfPropertyIsNull(value, hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(14880));
                 if (value != null)
-                    SetElementName(value, StringTable.Get(14836));
+                    SetElementName(value, hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(14836));
                 m_REPEATING_TIME_RANGE = value;
             }
         }
@@ -79,7 +93,7 @@ namespace fx {
                 if (value == null)
                     m_STARTING_TIME_RANGE = null;
                 else {
-                    SetElementName(value, StringTable.Get(14924));
+                    SetElementName(value, hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(14924));
                     m_STARTING_TIME_RANGE = value;
                 }
             }
@@ -95,7 +109,7 @@ namespace fx {
                 if (value == null)
                     m_ACTIVE_CONDITION = null;
                 else {
-                    SetElementName(value, StringTable.Get(14966));
+                    SetElementName(value, hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(14966));
                     m_ACTIVE_CONDITION = value;
                 }
             }
@@ -111,7 +125,7 @@ namespace fx {
                 if (value == null)
                     m_START_CONDITION = null;
                 else {
-                    SetElementName(value, StringTable.Get(15002));
+                    SetElementName(value, hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(15002));
                     m_START_CONDITION = value;
                 }
             }
@@ -127,7 +141,7 @@ namespace fx {
                 if (value == null)
                     m_STOP_CONDITION = null;
                 else {
-                    SetElementName(value, StringTable.Get(15036));
+                    SetElementName(value, hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(15036));
                     m_STOP_CONDITION = value;
                 }
             }
@@ -164,7 +178,7 @@ namespace fx {
                 if (value == null)
                     m_MANUFACTURER_EXTENSION = null;
                 else {
-                    SetElementName(value, StringTable.Get(5810));
+                    SetElementName(value, hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5810));
                     m_MANUFACTURER_EXTENSION = value;
                 }
             }
@@ -173,12 +187,12 @@ namespace fx {
 ///<summary>Gets the target namespace for the generated classes.</summary>
         protected override string TargetNamespace  {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get => StringTable.Get(6572);
+            get => hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572);
         }
 ///<summary>Gets the xml namespace for this specific instance.</summary>
         public override string Namespace  {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get => StringTable.Get(6572);
+            get => hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -5,6 +5,20 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MANUFACTURER-PORT-REQ-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class MANUFACTURER_PORT_REQ_EXTENSION : fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'MANUFACTURER-PORT-REQ-EXTENSION' element.
+        /// </summary>
+        public MANUFACTURER_PORT_REQ_EXTENSION() : this("MANUFACTURER-PORT-REQ-EXTENSION")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'MANUFACTURER-PORT-REQ-EXTENSION' type.
+        /// </summary>
+        public MANUFACTURER_PORT_REQ_EXTENSION(string elementName) : base(elementName)
+        {
+        }
+
         #region Data Members
         protected string _primitiveValue;
         #endregion

@@ -5,6 +5,20 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MANUFACTURER-PROJECT-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class MANUFACTURER_PROJECT_EXTENSION : fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'MANUFACTURER-PROJECT-EXTENSION' element.
+        /// </summary>
+        public MANUFACTURER_PROJECT_EXTENSION() : this("MANUFACTURER-PROJECT-EXTENSION")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'MANUFACTURER-PROJECT-EXTENSION' type.
+        /// </summary>
+        public MANUFACTURER_PROJECT_EXTENSION(string elementName) : base(elementName)
+        {
+        }
+
         #region Data Members
         protected string _primitiveValue;
         #endregion

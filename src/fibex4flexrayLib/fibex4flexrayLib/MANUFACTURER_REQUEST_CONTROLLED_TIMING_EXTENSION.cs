@@ -5,6 +5,20 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MANUFACTURER-REQUEST-CONTROLLED-TIMING-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class MANUFACTURER_REQUEST_CONTROLLED_TIMING_EXTENSION : fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'MANUFACTURER-REQUEST-CONTROLLED-TIMING-EXTENSION' element.
+        /// </summary>
+        public MANUFACTURER_REQUEST_CONTROLLED_TIMING_EXTENSION() : this("MANUFACTURER-REQUEST-CONTROLLED-TIMING-EXTENSION")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'MANUFACTURER-REQUEST-CONTROLLED-TIMING-EXTENSION' type.
+        /// </summary>
+        public MANUFACTURER_REQUEST_CONTROLLED_TIMING_EXTENSION(string elementName) : base(elementName)
+        {
+        }
+
         #region Data Members
         protected string _primitiveValue;
         #endregion

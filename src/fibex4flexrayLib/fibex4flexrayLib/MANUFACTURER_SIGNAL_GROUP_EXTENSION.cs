@@ -5,6 +5,20 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MANUFACTURER-SIGNAL-GROUP-EXTENSION", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class MANUFACTURER_SIGNAL_GROUP_EXTENSION : fibex4flexrayLib.XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'MANUFACTURER-SIGNAL-GROUP-EXTENSION' element.
+        /// </summary>
+        public MANUFACTURER_SIGNAL_GROUP_EXTENSION() : this("MANUFACTURER-SIGNAL-GROUP-EXTENSION")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'MANUFACTURER-SIGNAL-GROUP-EXTENSION' type.
+        /// </summary>
+        public MANUFACTURER_SIGNAL_GROUP_EXTENSION(string elementName) : base(elementName)
+        {
+        }
+
         #region Data Members
         protected string _primitiveValue;
         #endregion

@@ -7,6 +7,20 @@ namespace TALRETRA
 	public partial class TEAM_MEMBER : global::fibex4flexrayLib.XmlCommonBase
 	{
 		/// <summary>
+		/// Constructs a default XmlObject for the 'TEAM-MEMBER' element.
+		/// </summary>
+		public TEAM_MEMBER() : this("TEAM-MEMBER")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'TEAM-MEMBER' type.
+		/// </summary>
+		public TEAM_MEMBER(string elementName) : base(elementName)
+		{
+		}
+
+		/// <summary>
 		/// Sets all fields of the <see cref="TEAM_MEMBER" /> to their default values.
 		/// </summary>
 		protected override void Init()

@@ -12,6 +12,14 @@ namespace fx
         false)]
     public partial class PROJECT_TYPE : fibex4flexrayLib.XmlCommonBase, INAMED_ELEMENT_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
     {
+        public PROJECT_TYPE() : this("PROJECT-TYPE")
+        {
+        }
+
+        public PROJECT_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected string m_ID;
         protected string m_OID;
         protected string m_SHORT_NAME;

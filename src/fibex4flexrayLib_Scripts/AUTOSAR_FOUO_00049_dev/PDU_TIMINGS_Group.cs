@@ -10,6 +10,20 @@ using System;
 [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "PDU-TIMINGS_Group", "http://www.asam.net/xml/fbx", false, false, false)]
 public partial class PDU_TIMINGS_Group: fibex4flexrayLib.XmlCommonBase
 {
+	/// <summary>
+	/// Constructs a default XmlObject for the 'PDU-TIMINGS_Group' element.
+	/// </summary>
+	public PDU_TIMINGS_Group() : this("PDU-TIMINGS_Group")
+	{
+	}
+
+	/// <summary>
+	/// Constructs a XmlObject for an element with a given name for the 'PDU-TIMINGS_Group' type.
+	/// </summary>
+	public PDU_TIMINGS_Group(string elementName) : base(elementName)
+	{
+	}
+
 	protected CYCLIC_TIMING_TYPE m_CYCLIC_TIMING;
 	protected EVENT_CONTROLLED_TIMING_TYPE m_EVENT_CONTROLLED_TIMING;
 	protected REQUEST_CONTROLLED_TIMING_TYPE m_REQUEST_CONTROLLED_TIMING;

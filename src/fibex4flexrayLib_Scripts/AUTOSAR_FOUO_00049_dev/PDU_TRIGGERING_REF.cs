@@ -11,6 +11,20 @@ using System;
 [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERING-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class PDU_TRIGGERING_REF: fibex4flexrayLib.XmlCommonBase
 {
+	/// <summary>
+	/// Constructs a default XmlObject for the 'PDU-TRIGGERING-REF' element.
+	/// </summary>
+	public PDU_TRIGGERING_REF() : this("PDU-TRIGGERING-REF")
+	{
+	}
+
+	/// <summary>
+	/// Constructs a XmlObject for an element with a given name for the 'PDU-TRIGGERING-REF' type.
+	/// </summary>
+	public PDU_TRIGGERING_REF(string elementName) : base(elementName)
+	{
+	}
+
 	protected string m_ID_REF;
 protected override void Init()
 {

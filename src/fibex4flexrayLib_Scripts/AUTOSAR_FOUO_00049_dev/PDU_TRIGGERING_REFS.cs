@@ -10,6 +10,20 @@ using System;
 [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERING-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
 public partial class PDU_TRIGGERING_REFS: fibex4flexrayLib.XmlCommonBase
 {
+	/// <summary>
+	/// Constructs a default XmlObject for the 'PDU-TRIGGERING-REFS' element.
+	/// </summary>
+	public PDU_TRIGGERING_REFS() : this("PDU-TRIGGERING-REFS")
+	{
+	}
+
+	/// <summary>
+	/// Constructs a XmlObject for an element with a given name for the 'PDU-TRIGGERING-REFS' type.
+	/// </summary>
+	public PDU_TRIGGERING_REFS(string elementName) : base(elementName)
+	{
+	}
+
 	protected fibex4flexrayLib.XmlObjectCollection<PDU_TRIGGERING_REF> m_PDU_TRIGGERING_REF;
 protected override void Init()
 {

@@ -5,6 +5,16 @@ namespace fx
     [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType._Seq, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType._Element, "TP-CONFIG-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
     public partial class TP_CONFIG_TYPE : XmlCommonBase, IREVISED_ELEMENT_TYPE, INAMED_ELEMENT_TYPE
     {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public TP_CONFIG_TYPE() : this("TP-CONFIG-TYPE")
+        {
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public TP_CONFIG_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected string m_ID;
         protected string m_OID;
         protected string m_SHORT_NAME;

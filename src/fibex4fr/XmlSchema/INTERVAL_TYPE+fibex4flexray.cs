@@ -19,6 +19,14 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, @"INTERVAL-TYPE", @"http://www.asam.net/xml", true, false, false)]
     public partial class INTERVAL_TYPE : XmlCommonBase
     {
+        public INTERVAL_TYPE() : this("INTERVAL-TYPE")
+        {
+        }
+
+        public INTERVAL_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected Enumerations.INTERVAL_TYPE_INTERVAL_TYPE? m_INTERVAL_TYPE;
         protected double _primitiveValue;
 

@@ -19,6 +19,14 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, @"LONG-NAME", @"http://www.asam.net/xml", true, false, false)]
     public partial class LONG_NAME : XmlCommonBase
     {
+        public LONG_NAME() : this("LONG-NAME")
+        {
+        }
+
+        public LONG_NAME(string elementName) : base(elementName)
+        {
+        }
+
         protected string m_Lang;
         protected string _primitiveValue;
 

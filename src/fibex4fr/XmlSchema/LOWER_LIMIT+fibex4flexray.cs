@@ -19,6 +19,14 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, @"LOWER-LIMIT", @"http://www.asam.net/xml", true, false, false)]
     public partial class LOWER_LIMIT : XmlCommonBase
     {
+        public LOWER_LIMIT() : this("LOWER-LIMIT")
+        {
+        }
+
+        public LOWER_LIMIT(string elementName) : base(elementName)
+        {
+        }
+
         protected Enumerations.LOWER_LIMIT_INTERVAL_TYPE? m_INTERVAL_TYPE;
         protected double _primitiveValue;
 

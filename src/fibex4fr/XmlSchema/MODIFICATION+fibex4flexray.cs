@@ -19,6 +19,14 @@ namespace TALRETRA
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, @"MODIFICATION", @"http://www.asam.net/xml", true, false, false)]
     public partial class MODIFICATION : XmlCommonBase
     {
+        public MODIFICATION() : this("MODIFICATION")
+        {
+        }
+
+        public MODIFICATION(string elementName) : base(elementName)
+        {
+        }
+
         protected string m_CHANGE;
         protected string m_REASON;
 

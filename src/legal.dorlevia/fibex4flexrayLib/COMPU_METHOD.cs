@@ -9,6 +9,16 @@ namespace TALRETRA
     public partial class COMPU_METHOD : fibex4flexrayLib.XmlCommonBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public COMPU_METHOD() : this("COMPU-METHOD")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public COMPU_METHOD(string elementName) : base(elementName)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init()
         {
             m_SHORT_NAME = "";

@@ -8,6 +8,16 @@ namespace TALRETRA
     public partial class COMPU_METHODS : fibex4flexrayLib.XmlCommonBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public COMPU_METHODS() : this("COMPU-METHODS")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public COMPU_METHODS(string elementName) : base(elementName)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init()
         {
             m_COMPU_METHOD = new fibex4flexrayLib.XmlObjectCollection<COMPU_METHOD>("COMPU-METHOD", "http://www.asam.net/xml", 1, -1, false);

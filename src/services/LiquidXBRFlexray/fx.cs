@@ -6,6 +6,14 @@ namespace flexray {
 
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CLUSTER-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
     public partial class CLUSTER_TYPE : fibex4flexrayLib.XmlCommonBase, fx.ICLUSTER_TYPE {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public CLUSTER_TYPE() : this("CLUSTER-TYPE") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public CLUSTER_TYPE(string elementName) : base(elementName) {
+        }
+
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init() {

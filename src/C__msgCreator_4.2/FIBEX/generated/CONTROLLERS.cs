@@ -16,6 +16,22 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROLLERS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class CONTROLLERS : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'CONTROLLERS' element.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CONTROLLERS() : this("CONTROLLERS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'CONTROLLERS' type.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CONTROLLERS(string elementName) : base(elementName)
+		{
+		}
+
 		protected fibex4flexrayLib.XmlAbstractObjectCollection<ICONTROLLER_TYPE> m_CONTROLLER;
 
 		/// <summary>XmlObject Constructor</summary>

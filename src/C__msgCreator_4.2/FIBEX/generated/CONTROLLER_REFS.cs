@@ -15,6 +15,22 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROLLER-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class CONTROLLER_REFS : fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'CONTROLLER-REFS' element.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CONTROLLER_REFS() : this("CONTROLLER-REFS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'CONTROLLER-REFS' type.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CONTROLLER_REFS(string elementName) : base(elementName)
+		{
+		}
+
 		protected fibex4flexrayLib.XmlObjectCollection<CONTROLLER_REF> m_CONTROLLER_REF;
 
 		/// <summary>XmlObject Constructor</summary>

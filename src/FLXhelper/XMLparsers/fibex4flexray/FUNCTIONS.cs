@@ -6,6 +6,14 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FUNCTIONS", "http://www.asam.net/xml/fbx", true, false, false)]
     public class FUNCTIONS : fibex4flexrayLib.XmlCommonBase
     {
+        public FUNCTIONS() : this("FUNCTIONS")
+        {
+        }
+
+        public FUNCTIONS(string elementName) : base(elementName)
+        {
+        }
+
         protected EXTENT m_EXTENT;
         
         protected fibex4flexrayLib.XmlObjectCollection<FUNCTION_TYPE> m_FUNCTION;

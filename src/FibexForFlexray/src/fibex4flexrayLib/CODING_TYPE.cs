@@ -8,6 +8,14 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "CODING-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public class CODING_TYPE: fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE
 	{
+		public CODING_TYPE() : this("CODING-TYPE")
+		{
+		}
+
+		public CODING_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		#region Protected Fields
 		protected string m_ID;
 		protected string m_OID;

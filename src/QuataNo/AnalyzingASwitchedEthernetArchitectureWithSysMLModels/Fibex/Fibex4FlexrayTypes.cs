@@ -5,6 +5,14 @@ namespace fx {
     
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CHANNELS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class CHANNELS : global::fibex4flexrayLib.XmlCommonBase {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public CHANNELS() : this("CHANNELS") {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public CHANNELS(string elementName) : base(elementName) {
+        }
+
         
         protected EXTENT m_EXTENT;
         
@@ -13,7 +21,7 @@ namespace fx {
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init() {
             this.m_EXTENT = null;
-            this.m_CHANNEL = new global::fibex4flexrayLib.XmlAbstractObjectCollection<ICHANNEL_TYPE>(EncodedStrings.Table.Get(13782), EncodedStrings.Table.Get(6572), 1, -1, typeof(ICHANNEL_TYPE), EncodedStrings.Table.Get(13800));
+            this.m_CHANNEL = new global::fibex4flexrayLib.XmlAbstractObjectCollection<ICHANNEL_TYPE>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(13782), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), 1, -1, typeof(ICHANNEL_TYPE), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(13800));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -37,7 +45,7 @@ namespace fx {
         protected override string TargetNamespace {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return EncodedStrings.Table.Get(6572);
+                return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572);
             }
         }
         
@@ -69,7 +77,7 @@ namespace fx {
         public override string Namespace {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return EncodedStrings.Table.Get(6572);
+                return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572);
             }
         }
         

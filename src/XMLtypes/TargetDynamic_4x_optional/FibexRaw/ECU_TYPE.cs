@@ -7,6 +7,14 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Global, "ECU-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class ECU_TYPE : fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, INAMED_ELEMENT_TYPE
 	{
+		public ECU_TYPE() : this("ECU-TYPE")
+		{
+		}
+
+		public ECU_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 	
 	
 		protected string m_ID; // UUID

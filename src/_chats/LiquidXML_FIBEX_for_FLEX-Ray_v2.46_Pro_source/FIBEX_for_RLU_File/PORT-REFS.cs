@@ -7,6 +7,16 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unassigned, "PORT-REFS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PORT_REFS : XmlCommonBase
     {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public PORT_REFS() : this("PORT-REFS")
+        {
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public PORT_REFS(string elementName) : base(elementName)
+        {
+        }
+
         protected XmlObjectCollection<FUNC_INPUT_PORT_REF> m_FUNC_INPUT_PORT_REF;
         protected XmlObjectCollection<FUNC_OUTPUT_PORT_REF> m_FUNC_OUTPUT_PORT_REF;
         protected XmlObjectCollection<ECU_INPUT_PORT_REF> m_ECU_INPUT_PORT_REF;

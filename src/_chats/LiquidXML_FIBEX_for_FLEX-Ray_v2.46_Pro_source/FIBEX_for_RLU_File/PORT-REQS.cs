@@ -6,6 +6,16 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Unassigned, "PORT-REQS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class PORT_REQS : XmlCommonBase
     {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public PORT_REQS() : this("PORT-REQS")
+        {
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public PORT_REQS(string elementName) : base(elementName)
+        {
+        }
+
         protected XmlObjectCollection<PORT_REQ_TYPE> m_PORT_REQ;
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

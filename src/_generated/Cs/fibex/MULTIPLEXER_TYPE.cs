@@ -5,6 +5,14 @@ namespace fx
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MULTIPLEXER-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public class MULTIPLEXER_TYPE : fibex4flexrayLib.XmlCommonBase
     {
+        public MULTIPLEXER_TYPE() : this("MULTIPLEXER-TYPE")
+        {
+        }
+
+        public MULTIPLEXER_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected bool? m_EXTENDED_ADDRESSING;
         protected switch_ m_SWITCH;
         protected DYNAMIC_PART m_DYNAMIC_PART;

@@ -5,10 +5,24 @@ namespace TALRETRA
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SCALE-CONSTR", "http://www.asam.net/xml", true, false, false)]
 public partial class SCALE_CONSTR : fibex4flexrayLib.XmlCommonBase
 {
+	/// <summary>
+	/// Constructs a default XmlObject for the 'SCALE-CONSTR' element.
+	/// </summary>
+	public SCALE_CONSTR() : this("SCALE-CONSTR")
+	{
+	}
+
+	/// <summary>
+	/// Constructs a XmlObject for an element with a given name for the 'SCALE-CONSTR' type.
+	/// </summary>
+	public SCALE_CONSTR(string elementName) : base(elementName)
+	{
+	}
+
 
 	protected override void Init()
 	{
-		_attributeValueInfo = 0;
+		fibex4flexrayLib.Registration.RegistrationIndicator = 0;
 		m_VALIDITY = Enumerations.VALIDITY.VALID;
 
 		m_LOWER_LIMIT = null;

@@ -5,10 +5,24 @@ namespace TALRETRA
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SCALE-CONSTR-TYPE", "http://www.asam.net/xml", true, false, false)]
 public partial class SCALE_CONSTR_TYPE : fibex4flexrayLib.XmlCommonBase
 {
+	/// <summary>
+	/// Constructs a default XmlObject for the 'SCALE-CONSTR-TYPE' element.
+	/// </summary>
+	public SCALE_CONSTR_TYPE() : this("SCALE-CONSTR-TYPE")
+	{
+	}
+
+	/// <summary>
+	/// Constructs a XmlObject for an element with a given name for the 'SCALE-CONSTR-TYPE' type.
+	/// </summary>
+	public SCALE_CONSTR_TYPE(string elementName) : base(elementName)
+	{
+	}
+
 
 	protected override void Init()
 	{
-		_attributeValueInfo = 0;
+		fibex4flexrayLib.Registration.RegistrationIndicator = 0;
 		m_SCALE_CONSTR = new fibex4flexrayLib.XmlObjectCollection<SCALE_CONSTR>("SCALE-CONSTR", "http://www.asam.net/xml", 1, -1, false);
 	}
 

@@ -7,10 +7,24 @@ namespace TALRETRA
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SHORT-NAME", "http://www.asam.net/xml", true, false, false)]
 public partial class SHORT_NAME : fibex4flexrayLib.XmlCommonBase
 {
+	/// <summary>
+	/// Constructs a default XmlObject for the 'SHORT-NAME' element.
+	/// </summary>
+	public SHORT_NAME() : this("SHORT-NAME")
+	{
+	}
+
+	/// <summary>
+	/// Constructs a XmlObject for an element with a given name for the 'SHORT-NAME' type.
+	/// </summary>
+	public SHORT_NAME(string elementName) : base(elementName)
+	{
+	}
+
 
 	protected override void Init()
 	{
-		_attributeValueInfo = 0;
+		fibex4flexrayLib.Registration.RegistrationIndicator = 0;
 		_primitiveValue = "";
 	}
 

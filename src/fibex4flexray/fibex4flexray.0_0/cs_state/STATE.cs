@@ -7,10 +7,24 @@ namespace TALRETRA
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "STATE", "http://www.asam.net/xml", true, false, false)]
 public partial class STATE : fibex4flexrayLib.XmlCommonBase
 {
+	/// <summary>
+	/// Constructs a default XmlObject for the 'STATE' element.
+	/// </summary>
+	public STATE() : this("STATE")
+	{
+	}
+
+	/// <summary>
+	/// Constructs a XmlObject for an element with a given name for the 'STATE' type.
+	/// </summary>
+	public STATE(string elementName) : base(elementName)
+	{
+	}
+
 
 	protected override void Init()
 	{
-		_attributeValueInfo = 0;
+		fibex4flexrayLib.Registration.RegistrationIndicator = 0;
 		_primitiveValue = "";
 	}
 

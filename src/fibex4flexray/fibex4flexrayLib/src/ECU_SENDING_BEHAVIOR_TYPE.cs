@@ -6,6 +6,14 @@ namespace fx
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SingleElement, XmlObjectBase.XmlElementType.UnspecifiedElement, "ECU-SENDING-BEHAVIOR-TYPE", "http://www.asam.net/xml/fbx", true, false, false)]
     public class ECU_SENDING_BEHAVIOR_TYPE:fibex4flexrayLib.XmlCommonBase
     {
+        public ECU_SENDING_BEHAVIOR_TYPE() : this("ECU-SENDING-BEHAVIOR-TYPE")
+        {
+        }
+
+        public ECU_SENDING_BEHAVIOR_TYPE(string elementName) : base(elementName)
+        {
+        }
+
         protected override void Init()
         {
             m_SYSTEM_STATE = null;

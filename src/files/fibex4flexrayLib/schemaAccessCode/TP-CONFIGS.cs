@@ -4,6 +4,22 @@ namespace fx
 	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SchemaElementLocal, @"TP-CONFIGS", @"http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class TP_CONFIGS : global::fibex4flexrayLib.XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'TP-CONFIGS' element.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public TP_CONFIGS() : this("TP-CONFIGS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'TP-CONFIGS' type.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public TP_CONFIGS(string elementName) : base(elementName)
+		{
+		}
+
 		protected EXTENT m_EXTENT;
 		protected global::fibex4flexrayLib.XmlObjectCollection<TP_CONFIG_TYPE> m_TP_CONFIG;
 

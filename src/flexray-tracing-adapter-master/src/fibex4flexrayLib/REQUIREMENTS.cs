@@ -7,6 +7,20 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIREMENTS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class REQUIREMENTS : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'REQUIREMENTS' element.
+		/// </summary>
+		public REQUIREMENTS() : this("REQUIREMENTS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'REQUIREMENTS' type.
+		/// </summary>
+		public REQUIREMENTS(string elementName) : base(elementName)
+		{
+		}
+
 		#region Clone, Init, setter and getter functions
 
 

@@ -7,6 +7,20 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RESPONSE-ADDRESS", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class RESPONSE_ADDRESS : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'RESPONSE-ADDRESS' element.
+		/// </summary>
+		public RESPONSE_ADDRESS() : this("RESPONSE-ADDRESS")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'RESPONSE-ADDRESS' type.
+		/// </summary>
+		public RESPONSE_ADDRESS(string elementName) : base(elementName)
+		{
+		}
+
 		#region Clone, Init, setter and getter functions
 
 

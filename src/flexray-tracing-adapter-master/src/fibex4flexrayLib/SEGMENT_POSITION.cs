@@ -7,6 +7,20 @@ namespace fx
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SEGMENT-POSITION", "http://www.asam.net/xml/fbx", true, false, false)]
 	public partial class SEGMENT_POSITION : XmlCommonBase
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'SEGMENT-POSITION' element.
+		/// </summary>
+		public SEGMENT_POSITION() : this("SEGMENT-POSITION")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'SEGMENT-POSITION' type.
+		/// </summary>
+		public SEGMENT_POSITION(string elementName) : base(elementName)
+		{
+		}
+
 		#region Clone, Init, setter and getter functions
 
 

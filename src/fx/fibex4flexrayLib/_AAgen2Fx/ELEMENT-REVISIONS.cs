@@ -5,6 +5,12 @@ namespace fx {
     
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ELEMENT-REVISIONS", "http://www.asam.net/xml/fbx", true, false, false)]
     public partial class ELEMENT_REVISIONS : fibex4flexrayLib.XmlCommonBase {
+        public ELEMENT_REVISIONS() : this("ELEMENT-REVISIONS") {
+        }
+
+        public ELEMENT_REVISIONS(string elementName) : base(elementName) {
+        }
+
         
         protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.REVISION_TYPE> m_ELEMENT_REVISION;
         

@@ -8,6 +8,20 @@ namespace TALRETRA
     public class COMPU_NUMERATOR : fibex4flexrayLib.XmlCommonBase
 
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'COMPU-NUMERATOR' element.
+        /// </summary>
+        public COMPU_NUMERATOR() : this("COMPU-NUMERATOR")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'COMPU-NUMERATOR' type.
+        /// </summary>
+        public COMPU_NUMERATOR(string elementName) : base(elementName)
+        {
+        }
+
 
 
         protected fibex4flexrayLib.XmlSimpleTypeCollection<System.Double> m_V;

@@ -6,6 +6,20 @@ namespace TALRETRA
     public class COMPU_RATIONAL_COEFFS : fibex4flexrayLib.XmlCommonBase
 
     {
+        /// <summary>
+        /// Constructs a default XmlObject for the 'COMPU-RATIONAL-COEFFS' element.
+        /// </summary>
+        public COMPU_RATIONAL_COEFFS() : this("COMPU-RATIONAL-COEFFS")
+        {
+        }
+
+        /// <summary>
+        /// Constructs a XmlObject for an element with a given name for the 'COMPU-RATIONAL-COEFFS' type.
+        /// </summary>
+        public COMPU_RATIONAL_COEFFS(string elementName) : base(elementName)
+        {
+        }
+
 
 
         protected COMPU_NUMERATOR m_COMPU_NUMERATOR;

@@ -19,6 +19,16 @@ namespace fx
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"REQUEST-CONTROLLED-TIMING-TYPE","http://www.asam.net/xml/fbx",true,false,false)]
 	public partial class REQUEST_CONTROLLED_TIMING_TYPE : fibex4flexrayLib.XmlCommonBase
 	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public REQUEST_CONTROLLED_TIMING_TYPE() : this("REQUEST-CONTROLLED-TIMING-TYPE")
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public REQUEST_CONTROLLED_TIMING_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		protected TIME_RANGE_TYPE m_RESPONSE_TIME_RANGE = default(TIME_RANGE_TYPE);
 		protected ACTIVE_CONDITION_TYPE m_ACTIVE_CONDITION = default(ACTIVE_CONDITION_TYPE);
 		protected System.Nullable<NO_UNSIGNEDINT16> m_FINAL_REPETITIONS = default(System.Nullable<NO_UNSIGNEDINT16>);

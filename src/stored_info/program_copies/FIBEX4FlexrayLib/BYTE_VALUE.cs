@@ -44,8 +44,13 @@ namespace fx
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected BYTE_VALUE(string localName) : 
-				base(localName, "BYTE-VALUE", "http://www.asam.net/xml/fbx")
+		public BYTE_VALUE() : this("BYTE-VALUE")
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public BYTE_VALUE(string localName) : 
+				base(localName)
 		{
 		}
 

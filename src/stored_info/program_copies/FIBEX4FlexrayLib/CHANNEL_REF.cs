@@ -47,8 +47,13 @@ namespace fx
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected CHANNEL_REF(string localName) : 
-				base(localName, "CHANNEL-REF", "http://www.asam.net/xml/fbx")
+		public CHANNEL_REF() : this("CHANNEL-REF")
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CHANNEL_REF(string localName) : 
+				base(localName)
 		{
 		}
 

@@ -50,8 +50,13 @@ namespace fx
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected CHANNEL_REFS(string localName) : 
-				base(localName, "CHANNEL-REFS", "http://www.asam.net/xml/fbx")
+		public CHANNEL_REFS() : this("CHANNEL-REFS")
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CHANNEL_REFS(string localName) : 
+				base(localName)
 		{
 		}
 

@@ -50,8 +50,13 @@ namespace fx
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected CHANNEL_REFSA(string localName) : 
-				base(localName, "CHANNEL-REFS", "http://www.asam.net/xml/fbx")
+		public CHANNEL_REFSA() : this("CHANNEL-REFS")
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CHANNEL_REFSA(string localName) : 
+				base(localName)
 		{
 		}
 

@@ -7,6 +7,20 @@ namespace fx {
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementLocal, XmlObjectBase.XmlElementType.Sequence, "DYNAMIC-PART", "http://www.asam.net/xml/fbx", true, true, false)]
 public class DYNAMIC_PART : fibex4flexrayLib.XmlCommonBase, IMUX_PART_TYPE, XmlObjectInterface, ICloneable, INAMED_ELEMENT_TYPE {
+	/// <summary>
+	/// Constructs a default XmlObject for the 'DYNAMIC-PART' element.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public DYNAMIC_PART() : this("DYNAMIC-PART") {
+	}
+
+	/// <summary>
+	/// Constructs a XmlObject for an element with a given name for the 'DYNAMIC-PART' type.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public DYNAMIC_PART(string elementName) : base(elementName) {
+	}
+
 [MethodImpl(MethodImplOptions.NoInlining)]
 protected override void Init() {
 	m_ID = "";
@@ -165,6 +179,20 @@ protected SWITCHED_PDU_INSTANCES m_SWITCHED_PDU_INSTANCES;
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementLocal, XmlObjectBase.XmlElementType.Sequence, "ECU-INPUT-PORT-REF", "http://www.asam.net/xml/fbx", true, false, false)]
 public class ECU_INPUT_PORT_REF : fibex4flexrayLib.XmlCommonBase {
+	/// <summary>
+	/// Constructs a default XmlObject for the 'ECU-INPUT-PORT-REF' element.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public ECU_INPUT_PORT_REF() : this("ECU-INPUT-PORT-REF") {
+	}
+
+	/// <summary>
+	/// Constructs a XmlObject for an element with a given name for the 'ECU-INPUT-PORT-REF' type.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public ECU_INPUT_PORT_REF(string elementName) : base(elementName) {
+	}
+
 [MethodImpl(MethodImplOptions.NoInlining)]
 protected override void Init() {
 	m_ID_REF = "";

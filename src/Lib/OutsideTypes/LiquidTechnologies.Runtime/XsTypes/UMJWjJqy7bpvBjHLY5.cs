@@ -145,7 +145,6 @@ namespace AssemblyLoading
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public EmbeddedAssemblyResolver()
         {
-            NCgKjlR2kS4w8lFLLMN(this);
         }
         #endregion
 

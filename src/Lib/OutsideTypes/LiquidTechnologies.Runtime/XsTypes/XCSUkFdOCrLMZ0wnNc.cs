@@ -34,7 +34,6 @@ namespace MetadataSupport
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public MetadataTokenResolver()
         {
-            ldj2BdhvuLSQABqeSNQ(this);
         }
         #endregion
 

@@ -17,7 +17,6 @@ namespace RuntimeSupport
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RuntimeInitializer()
         {
-            zoVVZKh36fxblvlkLUS(this);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

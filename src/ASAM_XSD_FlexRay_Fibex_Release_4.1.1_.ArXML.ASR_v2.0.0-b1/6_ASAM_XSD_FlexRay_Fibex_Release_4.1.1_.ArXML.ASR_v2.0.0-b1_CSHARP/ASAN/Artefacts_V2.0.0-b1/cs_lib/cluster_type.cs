@@ -7,6 +7,20 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CLUSTER-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class CLUSTER_TYPE : fibex4flexrayLib.XmlCommonBase, ICLUSTER_TYPE
 	{
+		/// <summary>
+		/// Constructs a default XmlObject for the 'CLUSTER-TYPE' element.
+		/// </summary>
+		public CLUSTER_TYPE() : this("CLUSTER-TYPE")
+		{
+		}
+
+		/// <summary>
+		/// Constructs a XmlObject for an element with a given name for the 'CLUSTER-TYPE' type.
+		/// </summary>
+		public CLUSTER_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		#region Members 
 
 		#region Primitive Members 

@@ -5,6 +5,16 @@ namespace fx
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "PDU-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class PDU_TYPE : fibex4flexrayLib.XmlCommonBase, fx.IREVISED_ELEMENT_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, fx.INAMED_ELEMENT_TYPE
 	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public PDU_TYPE() : this("PDU-TYPE")
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public PDU_TYPE(string elementName) : base(elementName)
+		{
+		}
+
 		#region XmlLib generated code
 
 		// Internal data, not to be used directly

@@ -11,6 +11,16 @@ namespace fx
         true, true, false)]
     public partial class MANUFACTURER_GW_DIAGNOSIS_DATA_EXTENSION : XmlCommonBase, IMANUFACTURER_ABSTRACT_EXTENSION
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MANUFACTURER_GW_DIAGNOSIS_DATA_EXTENSION() : this("MANUFACTURER-GW-DIAGNOSIS-DATA-EXTENSION")
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MANUFACTURER_GW_DIAGNOSIS_DATA_EXTENSION(string elementName) : base(elementName)
+        {
+        }
+
         protected string _primitiveValue;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -32,7 +42,7 @@ namespace fx
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ProtectedStrings.Get(6572);
+                return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572);
             }
         }
 
@@ -58,7 +68,7 @@ namespace fx
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ProtectedStrings.Get(6572);
+                return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572);
             }
         }
 
