@@ -27,120 +27,120 @@ namespace fx
 
 			channelTypes = new Dictionary<string, Dictionary<string, Type>>();
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5572), TypeFromHandle(ResolveTypeHandle(33554544)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5572), typeof(CHANNEL_TYPE));
 			channelTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), types);
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5572), TypeFromHandle(ResolveTypeHandle(33554506)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5572), typeof(global::flexray.CHANNEL_TYPE));
 			channelTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600), types);
 
 			clusterTypes = new Dictionary<string, Dictionary<string, Type>>();
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5858), TypeFromHandle(ResolveTypeHandle(33554547)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5858), typeof(CLUSTER_TYPE));
 			clusterTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), types);
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5858), TypeFromHandle(ResolveTypeHandle(33554507)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5858), typeof(global::flexray.CLUSTER_TYPE));
 			clusterTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600), types);
 
 			connectorTypes = new Dictionary<string, Dictionary<string, Type>>();
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6050), TypeFromHandle(ResolveTypeHandle(33554560)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6050), typeof(CONNECTOR_TYPE));
 			connectorTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), types);
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6050), TypeFromHandle(ResolveTypeHandle(33554508)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6050), typeof(global::flexray.CONNECTOR_TYPE));
 			connectorTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600), types);
 
 			controllerTypes = new Dictionary<string, Dictionary<string, Type>>();
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6168), TypeFromHandle(ResolveTypeHandle(33554564)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6168), typeof(CONTROLLER_TYPE));
 			controllerTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), types);
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6168), TypeFromHandle(ResolveTypeHandle(33554509)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6168), typeof(global::flexray.CONTROLLER_TYPE));
 			controllerTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600), types);
 
 			genericPduInstanceTypes = new Dictionary<string, Dictionary<string, Type>>();
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6630), TypeFromHandle(ResolveTypeHandle(33554608)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6684), TypeFromHandle(ResolveTypeHandle(33554673)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6722), TypeFromHandle(ResolveTypeHandle(33554728)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6630), typeof(GENERIC_PDU_INSTANCE_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6684), typeof(PDU_INSTANCE_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6722), typeof(SWITCHED_PDU_INSTANCE));
 			genericPduInstanceTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), types);
 
 			manufacturerAbstractExtensionTypes = new Dictionary<string, Dictionary<string, Type>>();
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6768), TypeFromHandle(ResolveTypeHandle(33554635)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6844), TypeFromHandle(ResolveTypeHandle(33554641)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6910), TypeFromHandle(ResolveTypeHandle(33554628)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6974), TypeFromHandle(ResolveTypeHandle(33554637)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7070), TypeFromHandle(ResolveTypeHandle(33554659)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7150), TypeFromHandle(ResolveTypeHandle(33554632)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7218), TypeFromHandle(ResolveTypeHandle(33554647)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7302), TypeFromHandle(ResolveTypeHandle(33554656)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7402), TypeFromHandle(ResolveTypeHandle(33554650)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7474), TypeFromHandle(ResolveTypeHandle(33554648)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7530), TypeFromHandle(ResolveTypeHandle(33554652)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7588), TypeFromHandle(ResolveTypeHandle(33554642)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7662), TypeFromHandle(ResolveTypeHandle(33554643)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7726), TypeFromHandle(ResolveTypeHandle(33554662)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7788), TypeFromHandle(ResolveTypeHandle(33554660)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7866), TypeFromHandle(ResolveTypeHandle(33554630)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7928), TypeFromHandle(ResolveTypeHandle(33554633)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8012), TypeFromHandle(ResolveTypeHandle(33554654)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8076), TypeFromHandle(ResolveTypeHandle(33554661)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8144), TypeFromHandle(ResolveTypeHandle(33554651)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8222), TypeFromHandle(ResolveTypeHandle(33554657)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8284), TypeFromHandle(ResolveTypeHandle(33554655)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8388), TypeFromHandle(ResolveTypeHandle(33554644)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8472), TypeFromHandle(ResolveTypeHandle(33554646)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8538), TypeFromHandle(ResolveTypeHandle(33554645)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8608), TypeFromHandle(ResolveTypeHandle(33554629)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8672), TypeFromHandle(ResolveTypeHandle(33554639)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8748), TypeFromHandle(ResolveTypeHandle(33554658)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8822), TypeFromHandle(ResolveTypeHandle(33554636)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8878), TypeFromHandle(ResolveTypeHandle(33554626)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8982), TypeFromHandle(ResolveTypeHandle(33554653)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9048), TypeFromHandle(ResolveTypeHandle(33554634)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9118), TypeFromHandle(ResolveTypeHandle(33554640)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9200), TypeFromHandle(ResolveTypeHandle(33554638)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9260), TypeFromHandle(ResolveTypeHandle(33554649)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9334), TypeFromHandle(ResolveTypeHandle(33554631)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6768), typeof(MANUFACTURER_CYCLIC_TIMING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6844), typeof(MANUFACTURER_FUNCTION_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6910), typeof(MANUFACTURER_CHANNEL_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6974), typeof(MANUFACTURER_EVENT_CONTROLLED_TIMING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7070), typeof(MANUFACTURER_SIGNAL_INSTANCE_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7150), typeof(MANUFACTURER_CONNECTOR_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7218), typeof(MANUFACTURER_OPTIMISED_MAPPING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7302), typeof(MANUFACTURER_REQUEST_CONTROLLED_TIMING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7402), typeof(MANUFACTURER_PDU_MAPPING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7474), typeof(MANUFACTURER_PDU_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7530), typeof(MANUFACTURER_PORT_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7588), typeof(MANUFACTURER_FUNCTION_REQ_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7662), typeof(MANUFACTURER_GATEWAY_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7726), typeof(MANUFACTURER_SWITCH_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7788), typeof(MANUFACTURER_SIGNAL_MAPPING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7866), typeof(MANUFACTURER_CODING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(7928), typeof(MANUFACTURER_CONNECTOR_MAPPING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8012), typeof(MANUFACTURER_PROJECT_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8076), typeof(MANUFACTURER_SUB_FRAME_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8144), typeof(MANUFACTURER_PDU_TRIGGERING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8222), typeof(MANUFACTURER_SIGNAL_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8284), typeof(MANUFACTURER_RELATIVELY_SCHEDULED_TIMING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8388), typeof(MANUFACTURER_GW_DIAGNOSIS_DATA_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8472), typeof(MANUFACTURER_MUX_PART_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8538), typeof(MANUFACTURER_IDENTIFIER_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8608), typeof(MANUFACTURER_CLUSTER_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8672), typeof(MANUFACTURER_FRAME_MAPPING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8748), typeof(MANUFACTURER_SIGNAL_GROUP_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8822), typeof(MANUFACTURER_ECU_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8878), typeof(MANUFACTURER_ABSOLUTELY_SCHEDULED_TIMING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(8982), typeof(MANUFACTURER_PORT_REQ_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9048), typeof(MANUFACTURER_CONTROLLER_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9118), typeof(MANUFACTURER_FRAME_TRIGGERING_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9200), typeof(MANUFACTURER_FRAME_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9260), typeof(MANUFACTURER_PDU_INSTANCE_EXTENSION));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9334), typeof(MANUFACTURER_COMPOSITE_EXTENSION));
 			manufacturerAbstractExtensionTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), types);
 
 			muxPartTypes = new Dictionary<string, Dictionary<string, Type>>();
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9402), TypeFromHandle(ResolveTypeHandle(33554664)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9432), TypeFromHandle(ResolveTypeHandle(33554567)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9460), TypeFromHandle(ResolveTypeHandle(33554725)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9402), typeof(MUX_PART_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9432), typeof(DYNAMIC_PART));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9460), typeof(STATIC_PART));
 			muxPartTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), types);
 
 			namedElementTypes = new Dictionary<string, Dictionary<string, Type>>();
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6168), TypeFromHandle(ResolveTypeHandle(33554564)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9402), TypeFromHandle(ResolveTypeHandle(33554664)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9486), TypeFromHandle(ResolveTypeHandle(33554698)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9514), TypeFromHandle(ResolveTypeHandle(33554699)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9542), TypeFromHandle(ResolveTypeHandle(33554726)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6168), typeof(CONTROLLER_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9402), typeof(MUX_PART_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9486), typeof(PRODUCT_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9514), typeof(PROJECT_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9542), typeof(switch_));
 			namedElementTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), types);
 
 			revisedElementTypes = new Dictionary<string, Dictionary<string, Type>>();
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5572), TypeFromHandle(ResolveTypeHandle(33554544)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5858), TypeFromHandle(ResolveTypeHandle(33554547)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9558), TypeFromHandle(ResolveTypeHandle(33554689)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9578), TypeFromHandle(ResolveTypeHandle(33554605)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9608), TypeFromHandle(ResolveTypeHandle(33554576)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9628), TypeFromHandle(ResolveTypeHandle(33554556)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9660), TypeFromHandle(ResolveTypeHandle(33554667)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9692), TypeFromHandle(ResolveTypeHandle(33554550)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9718), TypeFromHandle(ResolveTypeHandle(33554607)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9746), TypeFromHandle(ResolveTypeHandle(33554592)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9770), TypeFromHandle(ResolveTypeHandle(33554711)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9808), TypeFromHandle(ResolveTypeHandle(33554723)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9834), TypeFromHandle(ResolveTypeHandle(33554740)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5572), typeof(CHANNEL_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5858), typeof(CLUSTER_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9558), typeof(PDU_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9578), typeof(FUNCTION_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9608), typeof(ECU_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9628), typeof(COMPOSITE_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9660), typeof(NM_CONFIG_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9692), typeof(CODING_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9718), typeof(GATEWAY_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9746), typeof(FRAME_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9770), typeof(SIGNAL_GROUP_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9808), typeof(SIGNAL_TYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9834), typeof(TP_CONFIG_TYPE));
 			revisedElementTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), types);
 
 			tpAddressRefBaseTypes = new Dictionary<string, Dictionary<string, Type>>();
 			types = new Dictionary<string, Type>();
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9866), TypeFromHandle(ResolveTypeHandle(33554736)));
-			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9916), TypeFromHandle(ResolveTypeHandle(33554735)));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9866), typeof(TP_ADDRESS_REF_BASETYPE));
+			types.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(9916), typeof(TP_ADDRESS_REF));
 			tpAddressRefBaseTypes.Add(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), types);
 		}
 
@@ -313,10 +313,10 @@ namespace fx
 		/// Create an instance of the named class and initialise it from the XML element
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static NAMED_ELEMENT_TYPE NAMED_ELEMENT_TYPECreateObject(global::System.Xml.XmlElement xmlParent,
+		public static INAMED_ELEMENT_TYPE NAMED_ELEMENT_TYPECreateObject(global::System.Xml.XmlElement xmlParent,
                                               global::LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			NAMED_ELEMENT_TYPE o = null;
+			INAMED_ELEMENT_TYPE o = null;
 			string elementType = (string)GetElementType(xmlParent);
 			if (StringEquals(elementType, ""))
 				return null;
@@ -327,10 +327,10 @@ namespace fx
 		/// Create an instance of the named class and initialise it from the XML element
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static REVISED_ELEMENT_TYPE REVISED_ELEMENT_TYPECreateObject(global::System.Xml.XmlElement xmlParent,
+		public static IREVISED_ELEMENT_TYPE REVISED_ELEMENT_TYPECreateObject(global::System.Xml.XmlElement xmlParent,
                                               global::LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			REVISED_ELEMENT_TYPE o = null;
+			IREVISED_ELEMENT_TYPE o = null;
 			string elementType = (string)GetElementType(xmlParent);
 			if (StringEquals(elementType, ""))
 				return null;
