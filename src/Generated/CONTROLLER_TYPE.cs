@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 
 namespace flexray {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Explicit, "CONTROLLER-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
-  public partial class CONTROLLER_TYPE : fibex4flexrayLib.XmlCommonBase, flexray.fx.ICONTROLLER_TYPE {
+  public partial class CONTROLLER_TYPE : fibex4flexrayLib.XmlCommonBase, fx.ICONTROLLER_TYPE {
     public CONTROLLER_TYPE() : this("CONTROLLER-TYPE") {
     }
 
@@ -27,11 +27,11 @@ namespace flexray {
     #endregion
     
     #region Private and Protected Members  
-    protected fibex4flexrayLib.XmlObjectCollection<global::flexray.AA.LONG_NAME> m_LONG_NAME;
+    protected fibex4flexrayLib.XmlObjectCollection<global::TALRETRA.LONG_NAME> m_LONG_NAME;
     #endregion
     
     #region Private and Protected Members  
-    protected fibex4flexrayLib.XmlObjectCollection<global::flexray.AA.DESC> m_DESC;
+    protected fibex4flexrayLib.XmlObjectCollection<global::TALRETRA.DESC> m_DESC;
     #endregion
     
     #region Private and Protected Members  
@@ -51,7 +51,7 @@ namespace flexray {
     #endregion
     
     #region Private and Protected Members  
-    protected global::flexray.fx.MANUFACTURER_CONTROLLER_EXTENSION m_MANUFACTURER_EXTENSION;
+    protected global::fx.MANUFACTURER_CONTROLLER_EXTENSION m_MANUFACTURER_EXTENSION;
     #endregion
     
     #region Private and Protected Members  
@@ -159,8 +159,8 @@ namespace flexray {
       m_ID = "";
       m_OID = 	null;
       m_SHORT_NAME = "";
-      m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<global::flexray.AA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
-      m_DESC = new fibex4flexrayLib.XmlObjectCollection<global::flexray.AA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
+      m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<global::TALRETRA.LONG_NAME>("LONG-NAME", "http://www.asam.net/xml", 0, -1, false);
+      m_DESC = new fibex4flexrayLib.XmlObjectCollection<global::TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
       m_VENDOR_NAME = 	null;
       m_CHIP_NAME = 	null;
       m_TERMINATION_IMPEDANCE = null;
@@ -206,11 +206,11 @@ namespace flexray {
       if (m_KEY_SLOT_USAGE != null) loc.m_KEY_SLOT_USAGE = (KEY_SLOT_USAGE)m_KEY_SLOT_USAGE.Clone();
       else loc.m_KEY_SLOT_USAGE = null;
       loc.m_LATEST_TX = m_LATEST_TX;
-      IEnumerator<global::flexray.AA.LONG_NAME> enum0 = m_LONG_NAME.GetEnumerator();
+      IEnumerator<global::TALRETRA.LONG_NAME> enum0 = m_LONG_NAME.GetEnumerator();
       try {
         while (enum0.MoveNext()) {
-          global::flexray.AA.LONG_NAME item0 = enum0.Current;
-          loc.m_LONG_NAME.Add((global::flexray.AA.LONG_NAME)item0.Clone());
+          global::TALRETRA.LONG_NAME item0 = enum0.Current;
+          loc.m_LONG_NAME.Add((global::TALRETRA.LONG_NAME)item0.Clone());
         }
       }
       finally {
@@ -218,7 +218,7 @@ namespace flexray {
       }
       loc.m_EXTERN_OFFSET_CORRECTION = m_EXTERN_OFFSET_CORRECTION;
       loc.m_MICRO_PER_CYCLE = m_MICRO_PER_CYCLE;
-      if (m_MANUFACTURER_EXTENSION != null) loc.m_MANUFACTURER_EXTENSION = (global::flexray.fx.MANUFACTURER_CONTROLLER_EXTENSION)m_MANUFACTURER_EXTENSION.Clone();
+      if (m_MANUFACTURER_EXTENSION != null) loc.m_MANUFACTURER_EXTENSION = (global::fx.MANUFACTURER_CONTROLLER_EXTENSION)m_MANUFACTURER_EXTENSION.Clone();
       else loc.m_MANUFACTURER_EXTENSION = null;
       loc.m_CHIP_NAME = m_CHIP_NAME;
       loc.m_CONTROLLER_TYPE_Type_Seq_Choice = null;
@@ -226,11 +226,11 @@ namespace flexray {
       loc.m_TERMINATION_IMPEDANCE = m_TERMINATION_IMPEDANCE;
       loc.m_ID = m_ID;
       loc.m_EXTERN_RATE_CORRECTION = m_EXTERN_RATE_CORRECTION;
-      IEnumerator<global::flexray.AA.DESC> enum1 = m_DESC.GetEnumerator();
+      IEnumerator<global::TALRETRA.DESC> enum1 = m_DESC.GetEnumerator();
       try {
         while (enum1.MoveNext()) {
-          global::flexray.AA.DESC item1 = enum1.Current;
-          loc.m_DESC.Add((global::flexray.AA.DESC)item1.Clone());
+          global::TALRETRA.DESC item1 = enum1.Current;
+          loc.m_DESC.Add((global::TALRETRA.DESC)item1.Clone());
         }
       }
       finally {
@@ -311,14 +311,14 @@ namespace flexray {
     
     #region Property : LONG_NAME
     [ElementInfoSeqClsCol("LONG-NAME", "http://www.asam.net/xml", XmlObjectBase.XmlElementType.Explicit)]
-    public fibex4flexrayLib.XmlObjectCollection<global::flexray.AA.LONG_NAME> LONG_NAME {
+    public fibex4flexrayLib.XmlObjectCollection<global::TALRETRA.LONG_NAME> LONG_NAME {
       get { return m_LONG_NAME; }
     }
     #endregion
     
     #region Property : DESC
     [ElementInfoSeqClsCol("DESC", "http://www.asam.net/xml", XmlObjectBase.XmlElementType.Explicit)]
-    public fibex4flexrayLib.XmlObjectCollection<global::flexray.AA.DESC> DESC {
+    public fibex4flexrayLib.XmlObjectCollection<global::TALRETRA.DESC> DESC {
       get { return m_DESC; }
     }
     #endregion
@@ -398,8 +398,8 @@ namespace flexray {
     #endregion
     
     #region Property : MANUFACTURER_EXTENSION
-    [ElementInfoSeqClsOpt("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", XmlObjectBase.XmlElementType.Explicit, typeof(global::flexray.fx.MANUFACTURER_CONTROLLER_EXTENSION))]
-    public global::flexray.fx.MANUFACTURER_CONTROLLER_EXTENSION MANUFACTURER_EXTENSION {
+    [ElementInfoSeqClsOpt("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", XmlObjectBase.XmlElementType.Explicit, typeof(global::fx.MANUFACTURER_CONTROLLER_EXTENSION))]
+    public global::fx.MANUFACTURER_CONTROLLER_EXTENSION MANUFACTURER_EXTENSION {
       get { return m_MANUFACTURER_EXTENSION; }
       set {
         if (value != null)

@@ -4,6 +4,8 @@ using LiquidTechnologies.Runtime;
 using System.Xml;
 using System.Runtime.CompilerServices;
 using System.IO;
+using fx;
+using TALRETRA;
 
 namespace fibex4flexrayLib
 {
@@ -78,7 +80,7 @@ namespace fibex4flexrayLib
 			NamespaceMap.Add ( "DIAG-INDEX-REFS" , typeof ( DIAG_INDEX_REFS ) );  
 			NamespaceMap.Add ( "ORM-ATTRIBUTES" , typeof ( ORM_ATTRIBUTES ) );  
 			NamespaceMap.Add ( "PROVIDER-INTERFACE" , typeof ( PROVIDER_INTERFACE ) );  
-			NamespaceMap.Add ( "GATEWAY" , typeof ( GATEWAY ) );  
+			NamespaceMap.Add ( "GATEWAY" , typeof ( GATEWAY_TYPE ) );  
 			NamespaceMap.Add ( "VEHICLESEGMENT" , typeof ( VEHICLESEGMENT ) );  
 			NamespaceMap.Add ( "DIAG-INDEX-IREFS" , typeof ( DIAG_INDEX_IREFS ) );  
 			NamespaceMap.Add ( "APPLICATION-INSTANCE-ID" , typeof ( APPLICATION_INSTANCE_ID ) );  
@@ -96,7 +98,7 @@ namespace fibex4flexrayLib
 			//namespace 'external resources'
 		
 			NamespaceMap = new Dictionary<string, System.Type>();	
-			NamespaceMap.Add ( "PDU-TRIGGERING" , typeof ( PDU_TRIGGERING ) );  
+			NamespaceMap.Add ( "PDU-TRIGGERING" , typeof ( PDU_TRIGGERING_TYPE ) );  
 			NamespaceMap.Add ( "VIRTUAL-PATHS" , typeof ( VIRTUAL_PATHS ) );  
 			NamespaceMap.Add ( "BUS-INTERFACE" , typeof ( BUS_INTERFACE ) );  
 			NamespaceMap.Add ( "PDU-TRIGGERING-IREF" , typeof ( PDU_TRIGGERING_IREF ) );  
@@ -109,7 +111,7 @@ namespace fibex4flexrayLib
 			NamespaceMap.Add ( "ECUINSTANCE-REF" , typeof ( ECUINSTANCE_REF ) );  
 			NamespaceMap.Add ( "SYSTEM-SIGNAL" , typeof ( SYSTEM_SIGNAL ) );  
 			NamespaceMap.Add ( "FLX-NM-PDU-IREF" , typeof ( FLX_NM_PDU_IREF ) );  
-			NamespaceMap.Add ( "SWITCH" , typeof ( SWITCH ) );  
+			NamespaceMap.Add ( "SWITCH" , typeof ( switch_ ) );  
 			NamespaceMap.Add ( "SWITCH-INSTANCES" , typeof ( SWITCH_INSTANCES ) );  
 			NamespaceMap.Add ( "BUS-INTERFACE-NETWORK-OBJECT" , typeof ( BUS_INTERFACE_NETWORK_OBJECT ) );  
 			NamespaceMap.Add ( "BUS-INTERFACE-NETWORK-OBJECT-NAME-IREF" , typeof ( BUS_INTERFACE_NETWORK_OBJECT_NAME_IREF ) );  
@@ -129,7 +131,7 @@ namespace fibex4flexrayLib
 			NamespaceMap.Add ( "SWITCH-INSTANCE" , typeof ( SWITCH_INSTANCE ) );  
 			NamespaceMap.Add ( "CONTROLLER-IREF" , typeof ( CONTROLLER_IREF ) );  
 			NamespaceMap.Add ( "PDU-INSTANCES" , typeof ( PDU_INSTANCES ) );  
-			NamespaceMap.Add ( "CONTROLLER" , typeof ( CONTROLLER ) );  
+			NamespaceMap.Add ( "CONTROLLER" , typeof ( CONTROLLER_TYPE ) );  
 			NamespaceMap.Add ( "SYSTEM-SIGNAL-INSTANCE-REF" , typeof ( SYSTEM_SIGNAL_INSTANCE_REF ) );  
 			m_FactoryMap.Add ( "external resources" , NamespaceMap );  
 			NamespaceMap = null;

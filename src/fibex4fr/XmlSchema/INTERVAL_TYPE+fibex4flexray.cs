@@ -27,13 +27,13 @@ namespace TALRETRA
         {
         }
 
-        protected Enumerations.INTERVAL_TYPE_INTERVAL_TYPE? m_INTERVAL_TYPE;
+        protected fibex4flexrayLib.Enumerations.INTERVAL_TYPE_INTERVAL_TYPE? m_INTERVAL_TYPE;
         protected double _primitiveValue;
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands")]
         protected override void Init()
         {
-            m_INTERVAL_TYPE = Enumerations.INTERVAL_TYPE_INTERVAL_TYPE.CLOSED;
+            m_INTERVAL_TYPE = fibex4flexrayLib.Enumerations.INTERVAL_TYPE_INTERVAL_TYPE.CLOSED;
             _primitiveValue = 0.0;
         }
 
@@ -59,7 +59,7 @@ namespace TALRETRA
         }
 
         [AttributeInfoEnum(@"INTERVAL-TYPE", @"", true, typeof(fibex4flexrayLib.Enumerations), @"INTERVAL_TYPE_INTERVAL_TYPEFromString", @"INTERVAL_TYPE_INTERVAL_TYPEToString", @"CLOSED")]
-        public Enumerations.INTERVAL_TYPE_INTERVAL_TYPE? INTERVAL_TYPEA
+        public fibex4flexrayLib.Enumerations.INTERVAL_TYPE_INTERVAL_TYPE? INTERVAL_TYPEA
         {
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands")]
             get

@@ -27,13 +27,13 @@ namespace TALRETRA
         {
         }
 
-        protected Enumerations.LOWER_LIMIT_INTERVAL_TYPE? m_INTERVAL_TYPE;
+        protected fibex4flexrayLib.Enumerations.LOWER_LIMIT_INTERVAL_TYPE? m_INTERVAL_TYPE;
         protected double _primitiveValue;
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands")]
         protected override void Init()
         {
-            m_INTERVAL_TYPE = Enumerations.LOWER_LIMIT_INTERVAL_TYPE.CLOSED;
+            m_INTERVAL_TYPE = fibex4flexrayLib.Enumerations.LOWER_LIMIT_INTERVAL_TYPE.CLOSED;
             _primitiveValue = 0.0;
         }
 
@@ -59,7 +59,7 @@ namespace TALRETRA
         }
 
         [AttributeInfoEnum(@"INTERVAL-TYPE", @"", true, typeof(fibex4flexrayLib.Enumerations), @"LOWER_LIMIT_INTERVAL_TYPEFromString", @"LOWER_LIMIT_INTERVAL_TYPEToString", @"CLOSED")]
-        public Enumerations.LOWER_LIMIT_INTERVAL_TYPE? INTERVAL_TYPE
+        public fibex4flexrayLib.Enumerations.LOWER_LIMIT_INTERVAL_TYPE? INTERVAL_TYPE
         {
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands")]
             get

@@ -25,7 +25,7 @@ namespace fx
                 this.m_EXTENT = null;
             }
             // Default all collections to being non-null
-            this.m_FUNCTION = new fibex4flexrayLib.XmlObjectCollection<FUNCTION_TYPE>(global::fx.fx.FunctionElementName, global::fx.fx.SchemaNamespace, 1, -1, false);
+            this.m_FUNCTION = new fibex4flexrayLib.XmlObjectCollection<FUNCTION_TYPE>("FUNCTION", "http://www.asam.net/xml/fbx", 1, -1, false);
         }
         
         public override object Clone()
@@ -51,7 +51,7 @@ namespace fx
         {
             get
             {
-                return global::fx.fx.SchemaNamespace;
+                return "http://www.asam.net/xml/fbx";
             }
         }
         
@@ -88,7 +88,7 @@ namespace fx
         {
             get
             {
-                return global::fx.fx.SchemaNamespace;
+                return "http://www.asam.net/xml/fbx";
             }
         }
         

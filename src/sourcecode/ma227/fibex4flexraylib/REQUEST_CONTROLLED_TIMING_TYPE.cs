@@ -32,7 +32,7 @@ namespace fx
 		protected TIME_RANGE_TYPE m_RESPONSE_TIME_RANGE = default(TIME_RANGE_TYPE);
 		protected ACTIVE_CONDITION_TYPE m_ACTIVE_CONDITION = default(ACTIVE_CONDITION_TYPE);
 		protected System.Nullable<NO_UNSIGNEDINT16> m_FINAL_REPETITIONS = default(System.Nullable<NO_UNSIGNEDINT16>);
-		protected fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> m_DESC = default(fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC>);
+		protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> m_DESC = default(fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>);
 		protected MANUFACTURER_REQUEST_CONTROLLED_TIMING_EXTENSION m_MANUFACTURER_EXTENSION = default(MANUFACTURER_REQUEST_CONTROLLED_TIMING_EXTENSION);
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Init()
@@ -40,7 +40,7 @@ namespace fx
 			m_RESPONSE_TIME_RANGE = new TIME_RANGE_TYPE(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(20520));
 			m_ACTIVE_CONDITION = null;
 			m_FINAL_REPETITIONS = default(System.Nullable<ushort>);
-			m_DESC = new fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2580),hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282),0,- 1,false);
+			m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2580),hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282),0,- 1,false);
 			m_MANUFACTURER_EXTENSION = null;
 		}
 
@@ -55,8 +55,8 @@ namespace fx
 			if (m_ACTIVE_CONDITION != null)
 				newObject.m_ACTIVE_CONDITION = (ACTIVE_CONDITION_TYPE)m_ACTIVE_CONDITION.Clone();
 			newObject.m_FINAL_REPETITIONS = m_FINAL_REPETITIONS;
-			foreach (fx.AA.DESC item in m_DESC)
-				newObject.m_DESC.Add((fx.AA.DESC)item.Clone());
+			foreach (TALRETRA.DESC item in m_DESC)
+				newObject.m_DESC.Add((TALRETRA.DESC)item.Clone());
 			newObject.m_MANUFACTURER_EXTENSION = null;
 			if (m_MANUFACTURER_EXTENSION != null)
 				newObject.m_MANUFACTURER_EXTENSION = (MANUFACTURER_REQUEST_CONTROLLED_TIMING_EXTENSION)m_MANUFACTURER_EXTENSION.Clone();
@@ -129,7 +129,7 @@ m_FINAL_REPETITIONS = value;
 		}
 
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DESC","http://www.asam.net/xml",XmlObjectBase.XmlElementType.Element)]
-		public fibex4flexrayLib.XmlObjectCollection<fx.AA.DESC> DESC
+		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get
 			{
