@@ -139,7 +139,7 @@ namespace TALRETRA
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            this.m_V = new fibex4flexrayLib.XmlSimpleTypeCollection<double>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2812), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282), (LiquidTechnologies.Runtime.Conversions.ConversionType)12, 1, -1, (global::System.Collections.Generic.List<double>)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)3, new LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1L, -1L, "", "", "", "", -1L, -1L, -1L));
+            this.m_V = new fibex4flexrayLib.XmlSimpleTypeCollection<double>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2812), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282), (LiquidTechnologies.Runtime.Conversions.ConversionType)12, 1, -1, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)3, new LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1L, -1L, "", "", "", "", -1L, -1L, -1L));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -146,7 +146,7 @@ namespace TALRETRA
 
   [AttributeInfoPrimitive("ID", "", 
   Conversions.ConversionType.xsdString, 
-  null, WhitespaceUtils.WhitespaceRule.Collapse, @"")]
+  null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID
     {
      [System.Runtime.CompilerServices.MethodImpl(
@@ -169,7 +169,7 @@ namespace TALRETRA
     }
   [ElementInfoSeqPrimMnd("SHORT-NAME", "http://www.asam.net/xml", null,
   Conversions.ConversionType.xsdString, 
-  null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]+", -1, 128)]
+  null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME
     {
      [System.Runtime.CompilerServices.MethodImpl(
@@ -222,7 +222,7 @@ namespace TALRETRA
     }
   [ElementInfoSeqPrimOpt("LENGTH-EXP", "http://www.asam.net/xml", true, null,
   Conversions.ConversionType.xsdDouble, 
-  null, WhitespaceUtils.WhitespaceRule.Collapse, @"")]
+  null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public double? LENGTH_EXP
     {
      [System.Runtime.CompilerServices.MethodImpl(
@@ -245,7 +245,7 @@ namespace TALRETRA
     }
   [ElementInfoSeqPrimOpt("MASS-EXP", "http://www.asam.net/xml", true, null,
   Conversions.ConversionType.xsdDouble, 
-  null, WhitespaceUtils.WhitespaceRule.Collapse, @"")]
+  null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public double? MASS_EXP
     {
      [System.Runtime.CompilerServices.MethodImpl(
@@ -268,7 +268,7 @@ namespace TALRETRA
     }
   [ElementInfoSeqPrimOpt("TIME-EXP", "http://www.asam.net/xml", true, null,
   Conversions.ConversionType.xsdDouble, 
-  null, WhitespaceUtils.WhitespaceRule.Collapse, @"")]
+  null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public double? TIME_EXP
     {
      [System.Runtime.CompilerServices.MethodImpl(
@@ -291,7 +291,7 @@ namespace TALRETRA
     }
   [ElementInfoSeqPrimOpt("CURRENT-EXP", "http://www.asam.net/xml", true, null,
   Conversions.ConversionType.xsdDouble, 
-  null, WhitespaceUtils.WhitespaceRule.Collapse, @"")]
+  null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public double? CURRENT_EXP
     {
      [System.Runtime.CompilerServices.MethodImpl(
@@ -314,7 +314,7 @@ namespace TALRETRA
     }
   [ElementInfoSeqPrimOpt("TEMPERATURE-EXP", "http://www.asam.net/xml", true, null,
   Conversions.ConversionType.xsdDouble, 
-  null, WhitespaceUtils.WhitespaceRule.Collapse, @"")]
+  null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public double? TEMPERATURE_EXP
     {
      [System.Runtime.CompilerServices.MethodImpl(
@@ -337,7 +337,7 @@ namespace TALRETRA
     }
   [ElementInfoSeqPrimOpt("MOLAR-AMOUNT-EXP", "http://www.asam.net/xml", true, null,
   Conversions.ConversionType.xsdDouble, 
-  null, WhitespaceUtils.WhitespaceRule.Collapse, @"")]
+  null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public double? MOLAR_AMOUNT_EXP
     {
      [System.Runtime.CompilerServices.MethodImpl(
@@ -360,7 +360,7 @@ namespace TALRETRA
     }
   [ElementInfoSeqPrimOpt("LUMINOUS-INTENSITY-EXP", "http://www.asam.net/xml", true, null,
   Conversions.ConversionType.xsdDouble, 
-  null, WhitespaceUtils.WhitespaceRule.Collapse, @"")]
+  null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public double? LUMINOUS_INTENSITY_EXP
     {
      [System.Runtime.CompilerServices.MethodImpl(

@@ -3,6 +3,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Xml;
 
 namespace LiquidTechnologies.Runtime
 {
@@ -20,8 +22,26 @@ namespace LiquidTechnologies.Runtime
 		}
 	}
 
+	/// <summary>What the reader and the writer need of a collection, whatever its item type.</summary>
+	internal interface IXmlCollection
+	{
+		string ElementName { get; }
+		int MinOccurs { get; }
+		bool IsPseudoElement { get; }
+		IEnumerable Items { get; }
+		void AddItem(object item);
+		/// <summary>Creates the object for an item element (a generated object, or the class that the factory picks).</summary>
+		object CreateItem(XmlElement element, SerializationContext context);
+		/// <summary>Reads the text of an item element as a value (simple and enumeration collections).</summary>
+		object ReadValue(string text, string name);
+		/// <summary>Writes a value item as text.</summary>
+		string WriteValue(object item);
+		/// <summary>The class factory method of an abstract element's collection, else null.</summary>
+		MethodInfo FactoryMethod { get; }
+	}
+
 	/// <summary>A list of the items of one repeated element, between minOccurs and maxOccurs (-1: unbounded).</summary>
-	public abstract class XmlTemplatedCollectionBase<T> : XmlCollectionBase, IEnumerable<T>
+	public abstract class XmlTemplatedCollectionBase<T> : XmlCollectionBase, IEnumerable<T>, IXmlCollection
 	{
 		private readonly List<T> m_items = new List<T>();
 		internal readonly string m_elementName;
@@ -76,6 +96,41 @@ namespace LiquidTechnologies.Runtime
 		internal virtual void OnAdd(T item)
 		{
 		}
+
+		string IXmlCollection.ElementName { get { return m_elementName; } }
+		int IXmlCollection.MinOccurs { get { return m_minOccurs; } }
+		bool IXmlCollection.IsPseudoElement { get { return IsPseudoElement; } }
+		IEnumerable IXmlCollection.Items { get { return m_items; } }
+		void IXmlCollection.AddItem(object item) { Add((T)item); }
+		object IXmlCollection.CreateItem(XmlElement element, SerializationContext context) { return CreateItem(element, context); }
+		object IXmlCollection.ReadValue(string text, string name) { return ReadValue(text, name); }
+		string IXmlCollection.WriteValue(object item) { return WriteValue(item); }
+		MethodInfo IXmlCollection.FactoryMethod { get { return FactoryMethod; } }
+
+		internal virtual MethodInfo FactoryMethod
+		{
+			get { return null; }
+		}
+
+		internal virtual bool IsPseudoElement
+		{
+			get { return false; }
+		}
+
+		internal virtual object CreateItem(XmlElement element, SerializationContext context)
+		{
+			return Activator.CreateInstance(typeof(T));
+		}
+
+		internal virtual object ReadValue(string text, string name)
+		{
+			throw new NotSupportedException();
+		}
+
+		internal virtual string WriteValue(object item)
+		{
+			throw new NotSupportedException();
+		}
 	}
 
 	/// <summary>A collection of generated objects; each added item takes the collection's element name.</summary>
@@ -93,6 +148,11 @@ namespace LiquidTechnologies.Runtime
 		{
 			if (item != null && !m_isPseudoElement)
 				item.SetElementName(item, m_elementName);
+		}
+
+		internal override bool IsPseudoElement
+		{
+			get { return m_isPseudoElement; }
 		}
 	}
 
@@ -114,6 +174,16 @@ namespace LiquidTechnologies.Runtime
 			if (item != null)
 				item.GetBase().SetElementName(item.GetBase(), m_elementName);
 		}
+
+		internal override object CreateItem(XmlElement element, SerializationContext context)
+		{
+			return XmlObjectReader.CreateAbstract(m_classFactoryType, m_createObjectMethod, element, context);
+		}
+
+		internal override MethodInfo FactoryMethod
+		{
+			get { return m_classFactoryType.GetMethod(m_createObjectMethod, BindingFlags.Public | BindingFlags.Static); }
+		}
 	}
 
 	/// <summary>A collection of enumeration values, written through the enumeration class's ToString and FromString methods.</summary>
@@ -129,6 +199,16 @@ namespace LiquidTechnologies.Runtime
 			m_enumClass = enumClass;
 			m_fromStringMethod = fromStringMethod;
 			m_toStringMethod = toStringMethod;
+		}
+
+		internal override object ReadValue(string text, string name)
+		{
+			return XmlObjectReader.EnumFromString(m_enumClass, m_fromStringMethod, text, name);
+		}
+
+		internal override string WriteValue(object item)
+		{
+			return XmlObjectWriter.EnumToString(m_enumClass, m_toStringMethod, item);
 		}
 	}
 
@@ -152,6 +232,16 @@ namespace LiquidTechnologies.Runtime
 		{
 			if (m_restrictions != null)
 				m_restrictions.Check(item, m_elementName);
+		}
+
+		internal override object ReadValue(string text, string name)
+		{
+			return Conversions.FromString(text, typeof(T), m_whitespaceRule, name);
+		}
+
+		internal override string WriteValue(object item)
+		{
+			return Conversions.ToString(item);
 		}
 	}
 }

@@ -133,7 +133,7 @@ namespace LiquidTechnologies.Runtime
 		}
 
 		/// <summary>Reads XML text as a value of the given type (nullable types read as their underlying type).</summary>
-		internal static object FromString(string value, Type type, WhitespaceUtils.WhitespaceRule rule)
+		internal static object FromString(string value, Type type, WhitespaceUtils.WhitespaceRule rule, string name = null)
 		{
 			type = Nullable.GetUnderlyingType(type) ?? type;
 			value = WhitespaceUtils.Apply(value, rule);
@@ -169,7 +169,7 @@ namespace LiquidTechnologies.Runtime
 			catch (Exception e) when (e is FormatException || e is OverflowException)
 			{
 			}
-			throw new LtInvalidValueException("The value '" + value + "' is not a valid " + type.Name);
+			throw new LtInvalidValueException("The value '" + value + "'" + (name == null ? "" : " of " + name) + " is not a valid " + type.Name);
 		}
 
 		/// <summary>Writes a value as XML text.</summary>

@@ -57,7 +57,7 @@ namespace LiquidTechnologies.Runtime
 			SingleElement = 16,
 		}
 
-		protected string _elementName;
+		protected internal string _elementName;
 
 		protected XmlObjectBase()
 		{

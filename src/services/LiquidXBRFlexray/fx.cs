@@ -236,7 +236,7 @@ namespace flexray {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)(value));
-                CheckElementRestriction((int)0, (object)value);
+                CheckElementRestriction((int)1, (object)value);
                 m_SHORT_NAME = value;
             }
         }

@@ -342,7 +342,7 @@ namespace fx
 				}
 				else
 				{
-					this.CheckElementRestriction(9, value);
+					this.CheckElementRestriction(5, value);
 					value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 					m_PROTOCOL_VERSION = value;
 				}
@@ -395,7 +395,7 @@ namespace fx
 				}
 				else
 				{
-					this.CheckElementRestriction(11, value);
+					this.CheckElementRestriction(7, value);
 					value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 					m_PHYSICAL_VERSION = value;
 				}
@@ -438,7 +438,7 @@ namespace fx
 				}
 				else
 				{
-					this.CheckElementRestriction(14, value);
+					this.CheckElementRestriction(9, value);
 					m_NUMBER_OF_CYCLES = value;
 				}
 			}
