@@ -25,7 +25,7 @@ public partial class CONNECTORS : XmlCommonBase
     { 
         Registration.RegistrationIndicator = 0 ; 
 
-        m_CONNECTOR = new XmlAbstractObjectCollection<ICONNECTOR_TYPE>("CONNECTOR", "http://www.asam.net/xml/fbx", 1, -1, typeof(fx.CONNECTOR_TYPE), "CONNECTOR") ; 
+        m_CONNECTOR = new XmlAbstractObjectCollection<ICONNECTOR_TYPE>("CONNECTOR", "http://www.asam.net/xml/fbx", 1, -1, typeof(fx.ClassFactory), "ICONNECTOR_TYPECreateObject") ; 
     }
     
     [MethodImplAttribute(MethodImplOptions.NoInlining)] public override object Clone()

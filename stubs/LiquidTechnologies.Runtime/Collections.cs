@@ -8,7 +8,7 @@ using System.Xml;
 
 namespace LiquidTechnologies.Runtime
 {
-	/// <summary>Base of the collections: raises OnCollectionChange when an item is added or the collection is cleared.</summary>
+	/// <summary>Base of the collections: raises OnCollectionChange when an item is added or the items are cleared.</summary>
 	public abstract class XmlCollectionBase
 	{
 		public delegate void OnCollectionChangeEvent(object sender, EventArgs e);
@@ -67,8 +67,11 @@ namespace LiquidTechnologies.Runtime
 			RaiseCollectionChange();
 		}
 
+		/// <summary>Removes all items; clearing an empty collection changes nothing and raises no event.</summary>
 		public void Clear()
 		{
+			if (m_items.Count == 0)
+				return;
 			m_items.Clear();
 			RaiseCollectionChange();
 		}

@@ -45,10 +45,10 @@ namespace LiquidTechnologies.Runtime
 				XmlItem item = info.m_attributes.FirstOrDefault(a => Matches(a.m_info, attribute.LocalName, attribute.NamespaceURI));
 				if (item == null)
 					throw new LtException("The attribute '" + attribute.Name + "' is not expected in the element '" + element.Name + "'");
-				item.m_property.SetValue(target, ReadValue(item, attribute.Value, attribute.Name));
+				Set(item, target, ReadValue(item, attribute.Value, attribute.Name));
 			}
 			if (info.m_text != null)
-				info.m_text.m_property.SetValue(target, ReadValue(info.m_text, element.InnerText, element.Name));
+				Set(info.m_text, target, ReadValue(info.m_text, element.InnerText, element.Name));
 			foreach (XmlNode node in element.ChildNodes)
 			{
 				XmlElement child = node as XmlElement;
@@ -62,7 +62,7 @@ namespace LiquidTechnologies.Runtime
 		private static bool Place(XmlObjectBase target, XmlElement child, SerializationContext context, Dictionary<XmlObjectBase, HashSet<XmlItem>> seen)
 		{
 			HashSet<XmlItem> met = Seen(seen, target);
-			foreach (XmlItem item in XmlClassInfo.Get(target.GetType()).m_elements)
+			foreach (XmlItem item in XmlClassInfo.Get(target.GetType()).m_elements.Where(i => !i.m_alias))
 			{
 				XmlItemInfoAttribute info = item.m_info;
 				if (IsPseudo(item))
@@ -93,7 +93,7 @@ namespace LiquidTechnologies.Runtime
 						}
 						if (!Place(pseudo, child, context, seen))
 							return false;
-						item.m_property.SetValue(target, pseudo);
+						Set(item, target, pseudo);
 					}
 					met.Add(item);
 					return true;
@@ -111,11 +111,11 @@ namespace LiquidTechnologies.Runtime
 				else if (met.Contains(item))
 					return false;
 				else if (info.m_kind == XmlItemInfoAttribute.ItemKind.Cls)
-					item.m_property.SetValue(target, ReadObject(Activator.CreateInstance(info.m_classType ?? item.m_property.PropertyType), child, context, seen));
+					Set(item, target, ReadObject(Activator.CreateInstance(info.m_classType ?? item.m_property.PropertyType), child, context, seen));
 				else if (info.m_kind == XmlItemInfoAttribute.ItemKind.AbsCls)
-					item.m_property.SetValue(target, ReadObject(CreateAbstract(info.m_factoryType, info.m_factoryMethod, child, context), child, context, seen));
+					Set(item, target, ReadObject(CreateAbstract(info.m_factoryType, info.m_factoryMethod, child, context), child, context, seen));
 				else
-					item.m_property.SetValue(target, ReadValue(item, child.InnerText, child.Name));
+					Set(item, target, ReadValue(item, child.InnerText, child.Name));
 				met.Add(item);
 				return true;
 			}
@@ -137,7 +137,7 @@ namespace LiquidTechnologies.Runtime
 		private static void CheckMandatory(XmlObjectBase target, string elementName, Dictionary<XmlObjectBase, HashSet<XmlItem>> seen)
 		{
 			HashSet<XmlItem> met = Seen(seen, target);
-			foreach (XmlItem item in XmlClassInfo.Get(target.GetType()).m_elements)
+			foreach (XmlItem item in XmlClassInfo.Get(target.GetType()).m_elements.Where(i => !i.m_alias))
 			{
 				if (item.m_info.m_choice && !met.Contains(item))
 					continue;
@@ -207,12 +207,23 @@ namespace LiquidTechnologies.Runtime
 			return Conversions.FromString(text, item.m_property.PropertyType, info.m_whitespace, name);
 		}
 
+		/// <summary>Sets a property through its setter, whose checks throw as themselves.</summary>
+		private static void Set(XmlItem item, XmlObjectBase target, object value)
+		{
+			InvokeOn(item.m_property.GetSetMethod(), target, value);
+		}
+
 		/// <summary>Calls a method; an exception it throws comes out as itself.</summary>
 		internal static object Invoke(MethodInfo method, params object[] arguments)
 		{
+			return InvokeOn(method, null, arguments);
+		}
+
+		private static object InvokeOn(MethodInfo method, object target, params object[] arguments)
+		{
 			try
 			{
-				return method.Invoke(null, arguments);
+				return method.Invoke(target, arguments);
 			}
 			catch (TargetInvocationException e)
 			{
@@ -288,10 +299,7 @@ namespace LiquidTechnologies.Runtime
 				string ns = info.m_objectInfo != null ? info.m_objectInfo.m_namespace : root.Namespace;
 				writer.WriteStartElement(Prefix(context, ns), root._elementName ?? info.m_objectInfo.m_elementName, ns);
 				foreach (KeyValuePair<string, string> alias in context.NamespaceAliases)
-				{
-					if (writer.LookupPrefix(alias.Value) != alias.Key)
-						writer.WriteAttributeString("xmlns", alias.Key, null, alias.Value);
-				}
+					writer.WriteAttributeString("xmlns", alias.Key, null, alias.Value);
 				WriteContent(writer, root, context);
 				writer.WriteEndElement();
 			}
@@ -313,7 +321,7 @@ namespace LiquidTechnologies.Runtime
 			}
 			if (info.m_text != null)
 				writer.WriteString(WriteValue(info.m_text.m_info, info.m_text.m_property.GetValue(target)) ?? "");
-			foreach (XmlItem item in info.m_elements)
+			foreach (XmlItem item in info.m_elements.Where(i => !i.m_alias))
 			{
 				XmlItemInfoAttribute element = item.m_info;
 				object value = item.m_property.GetValue(target);
@@ -358,7 +366,7 @@ namespace LiquidTechnologies.Runtime
 			if (factory != null && type != null && DefaultType(factory) != target.GetType())
 			{
 				string prefix = Prefix(context, type.m_namespace) ?? writer.LookupPrefix(type.m_namespace);
-				writer.WriteAttributeString("xsi", "type", ClassFactoryHelper.XsiNamespace, string.IsNullOrEmpty(prefix) ? type.m_elementName : prefix + ":" + type.m_elementName);
+				writer.WriteAttributeString(Prefix(context, ClassFactoryHelper.XsiNamespace) ?? "xsi", "type", ClassFactoryHelper.XsiNamespace, string.IsNullOrEmpty(prefix) ? type.m_elementName : prefix + ":" + type.m_elementName);
 			}
 			WriteContent(writer, target, context);
 			writer.WriteEndElement();

@@ -33,7 +33,7 @@ namespace fx
 
         protected override void Init()
         {
-            m_SYSTEM_STATE = new XmlEnumTypeCollection<Enumerations.EXECUTE_CONDITION_SYSTEM_STATE_TYPE>(@"SYSTEM-STATE", @"http://www.asam.net/xml/fbx", 1, -1, typeof(System.Int32), @"Enumerations", @"Type");
+            m_SYSTEM_STATE = new XmlEnumTypeCollection<Enumerations.EXECUTE_CONDITION_SYSTEM_STATE_TYPE>(@"SYSTEM-STATE", @"http://www.asam.net/xml/fbx", 1, -1, typeof(Enumerations), @"EXECUTE_CONDITION_SYSTEM_STATE_TYPEFromString", @"EXECUTE_CONDITION_SYSTEM_STATE_TYPEToString");
         }
 
         public override object Clone()
@@ -89,7 +89,7 @@ namespace fx
 
         protected override void Init()
         {
-            m_SYSTEM_STATE = new XmlEnumTypeCollection<Enumerations.ACTIVE_CONDITION_SYSTEM_STATE_TYPE>(@"SYSTEM-STATE", @"http://www.asam.net/xml/fbx", 1, -1, typeof(System.Int32), @"Enumerations", @"Type");
+            m_SYSTEM_STATE = new XmlEnumTypeCollection<Enumerations.ACTIVE_CONDITION_SYSTEM_STATE_TYPE>(@"SYSTEM-STATE", @"http://www.asam.net/xml/fbx", 1, -1, typeof(Enumerations), @"ACTIVE_CONDITION_SYSTEM_STATE_TYPEFromString", @"ACTIVE_CONDITION_SYSTEM_STATE_TYPEToString");
         }
 
         public override object Clone()

@@ -29,7 +29,7 @@ protected fibex4flexrayLib.XmlAbstractObjectCollection<ICLUSTER_TYPE> m_CLUSTER;
 protected override void Init()
 {
 	m_EXTENT=null;
-	m_CLUSTER=new fibex4flexrayLib.XmlAbstractObjectCollection<ICLUSTER_TYPE>("CLUSTER", "http://www.asam.net/xml/fbx", 1, -1, typeof(ICLUSTER_TYPE), "http://www.asam.net/xml/fbx");
+	m_CLUSTER=new fibex4flexrayLib.XmlAbstractObjectCollection<ICLUSTER_TYPE>("CLUSTER", "http://www.asam.net/xml/fbx", 1, -1, typeof(ClassFactory), "ICLUSTER_TYPECreateObject");
 }
 
 

@@ -38,7 +38,7 @@ namespace fx
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{
-			m_CONTROLLER = new fibex4flexrayLib.XmlAbstractObjectCollection<ICONTROLLER_TYPE>( "CONTROLLER", "http://www.asam.net/xml/fbx", 1, -1, typeof(CONTROLLER_TYPE) , "xsi:type");
+			m_CONTROLLER = new fibex4flexrayLib.XmlAbstractObjectCollection<ICONTROLLER_TYPE>( "CONTROLLER", "http://www.asam.net/xml/fbx", 1, -1, typeof(ClassFactory) , "ICONTROLLER_TYPECreateObject");
 		}
 		
 		/// <summary>Creates a copy of this XmlObject</summary>

@@ -21,7 +21,7 @@ namespace fx {
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init() {
             this.m_EXTENT = null;
-            this.m_CHANNEL = new global::fibex4flexrayLib.XmlAbstractObjectCollection<ICHANNEL_TYPE>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(13782), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), 1, -1, typeof(ICHANNEL_TYPE), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(13800));
+            this.m_CHANNEL = new global::fibex4flexrayLib.XmlAbstractObjectCollection<ICHANNEL_TYPE>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(13782), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(6572), 1, -1, typeof(ClassFactory), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(13800));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
