@@ -28,7 +28,7 @@ public partial class DATE : XmlCommonBase
 	public override object Clone()
 	{
 		DATE newObject = new DATE(_elementName);
-		newObject._primitiveValue = _primitiveValue;
+		newObject._primitiveValue = (XmlDateTime)_primitiveValue.Clone();
 		return newObject;
 	}
 
