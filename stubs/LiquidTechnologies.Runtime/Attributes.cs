@@ -11,8 +11,6 @@ namespace LiquidTechnologies.Runtime
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface)]
 	public class XmlObjectInfoAttribute : Attribute
 	{
-		internal readonly XmlObjectBase.XmlElementGroupType m_groupType;
-		internal readonly XmlObjectBase.XmlElementType m_elementType;
 		internal readonly string m_elementName;
 		internal readonly string m_namespace;
 		internal readonly bool m_isElement;
@@ -20,8 +18,6 @@ namespace LiquidTechnologies.Runtime
 		public XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType groupType, XmlObjectBase.XmlElementType elementType,
 			string elementName, string targetNamespace, bool isElement, bool option2, bool option3)
 		{
-			m_groupType = groupType;
-			m_elementType = elementType;
 			m_elementName = elementName;
 			m_namespace = targetNamespace;
 			m_isElement = isElement;
@@ -46,7 +42,6 @@ namespace LiquidTechnologies.Runtime
 		internal Type m_enumClass;
 		internal string m_fromString;
 		internal string m_toString;
-		internal Conversions.ConversionType m_conversion;
 		internal WhitespaceUtils.WhitespaceRule m_whitespace;
 		internal PrimitiveRestrictions m_restrictions;
 
@@ -82,7 +77,6 @@ namespace LiquidTechnologies.Runtime
 			bool mandatory, bool choice)
 		{
 			m_kind = ItemKind.Prim;
-			m_conversion = conversion;
 			m_whitespace = whitespace;
 			m_restrictions = new PrimitiveRestrictions(pattern, minLength, maxLength, minInclusive, maxInclusive, minExclusive, maxExclusive, totalDigits, fractionDigits, length);
 			m_mandatory = mandatory;

@@ -218,7 +218,6 @@ namespace LiquidTechnologies.Runtime
 	/// <summary>A collection of simple values, each checked against the facets.</summary>
 	public class XmlTypeCollection<T> : XmlTemplatedCollectionBase<T>
 	{
-		internal readonly Conversions.ConversionType m_dataType;
 		internal readonly WhitespaceUtils.WhitespaceRule m_whitespaceRule;
 		internal readonly PrimitiveRestrictions m_restrictions;
 
@@ -226,7 +225,6 @@ namespace LiquidTechnologies.Runtime
 			string formatOverride, WhitespaceUtils.WhitespaceRule whitespaceRule, PrimitiveRestrictions restrictions)
 			: base(elementName, targetNamespace, minOccurs, maxOccurs)
 		{
-			m_dataType = dataType;
 			m_whitespaceRule = whitespaceRule;
 			m_restrictions = restrictions;
 		}

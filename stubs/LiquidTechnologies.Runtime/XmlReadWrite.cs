@@ -67,7 +67,7 @@ namespace LiquidTechnologies.Runtime
 				XmlItemInfoAttribute info = item.m_info;
 				if (IsPseudo(item))
 				{
-					if (!Accepts(PseudoClass(item, target), child))
+					if (!Accepts(PseudoClass(item), child))
 						continue;
 					XmlObjectBase pseudo;
 					IXmlCollection collection = item.m_property.GetValue(target) as IXmlCollection;
@@ -88,7 +88,7 @@ namespace LiquidTechnologies.Runtime
 						pseudo = met.Contains(item) ? (XmlObjectBase)item.m_property.GetValue(target) : null;
 						if (pseudo == null)
 						{
-							pseudo = (XmlObjectBase)Activator.CreateInstance(PseudoClass(item, target));
+							pseudo = (XmlObjectBase)Activator.CreateInstance(PseudoClass(item));
 							Seen(seen, pseudo);
 						}
 						if (!Place(pseudo, child, context, seen))
@@ -127,7 +127,7 @@ namespace LiquidTechnologies.Runtime
 		{
 			foreach (XmlItem item in XmlClassInfo.Get(pseudoClass).m_elements)
 			{
-				if (IsPseudo(item) ? Accepts(PseudoClass(item, null), child) : Matches(item.m_info, child.LocalName, child.NamespaceURI))
+				if (IsPseudo(item) ? Accepts(PseudoClass(item), child) : Matches(item.m_info, child.LocalName, child.NamespaceURI))
 					return true;
 			}
 			return false;
@@ -143,7 +143,8 @@ namespace LiquidTechnologies.Runtime
 					continue;
 				object value = item.m_property.GetValue(target);
 				IXmlCollection collection = value as IXmlCollection;
-				if (collection != null && collection.Items.Cast<object>().Count() < collection.MinOccurs && !(IsPseudo(item) && collection.MinOccurs > 0 && !HasMandatory(PseudoClass(item, target))))
+				bool optionalGroup = IsPseudo(item) && !HasMandatory(PseudoClass(item));
+				if (collection != null && collection.Items.Cast<object>().Count() < collection.MinOccurs && !optionalGroup)
 					throw new LtException("The element '" + elementName + "' must hold at least " + collection.MinOccurs + " '" + item.m_info.m_name + "' element(s)");
 				if (collection != null)
 				{
@@ -154,7 +155,7 @@ namespace LiquidTechnologies.Runtime
 				{
 					if (met.Contains(item))
 						CheckMandatory((XmlObjectBase)value, elementName, seen);
-					else if (item.m_info.m_mandatory && HasMandatory(PseudoClass(item, target)))
+					else if (item.m_info.m_mandatory && HasMandatory(PseudoClass(item)))
 						throw new LtException("The element '" + elementName + "' misses one of its mandatory elements (" + item.m_info.m_name + ")");
 				}
 				else if (item.m_info.m_mandatory && !met.Contains(item))
@@ -164,7 +165,7 @@ namespace LiquidTechnologies.Runtime
 
 		private static bool HasMandatory(Type pseudoClass)
 		{
-			return XmlClassInfo.Get(pseudoClass).m_elements.Any(i => !i.m_info.m_choice && (IsPseudo(i) ? i.m_info.m_mandatory && HasMandatory(PseudoClass(i, null)) : i.m_info.m_mandatory));
+			return XmlClassInfo.Get(pseudoClass).m_elements.Any(i => !i.m_info.m_choice && (IsPseudo(i) ? i.m_info.m_mandatory && HasMandatory(PseudoClass(i)) : i.m_info.m_mandatory));
 		}
 
 		private static object ReadObject(object created, XmlElement element, SerializationContext context, Dictionary<XmlObjectBase, HashSet<XmlItem>> seen)
@@ -239,12 +240,12 @@ namespace LiquidTechnologies.Runtime
 				return false;
 			if (info.m_elementType == XmlObjectBase.XmlElementType.PseudoElement)
 				return true;
-			XmlObjectInfoAttribute objectInfo = XmlClassInfo.Get(PseudoClass(item, null)).m_objectInfo;
+			XmlObjectInfoAttribute objectInfo = XmlClassInfo.Get(PseudoClass(item)).m_objectInfo;
 			return objectInfo != null && !objectInfo.m_isElement;
 		}
 
 		/// <summary>The class of a (pseudo-element) object item: the info's class, or the collection's item type, or the property's type.</summary>
-		internal static Type PseudoClass(XmlItem item, XmlObjectBase target)
+		internal static Type PseudoClass(XmlItem item)
 		{
 			if (item.m_info.m_classType != null)
 				return item.m_info.m_classType;
