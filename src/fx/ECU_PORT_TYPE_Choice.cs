@@ -81,7 +81,7 @@ namespace fx
                 ClearChoice(value == null ? "" : "INCLUDED_PDUS");
                 if (value != null)
                 {
-                    SetElementName(value, "INCLUDED_PDUS");
+                    SetElementName(value, "INCLUDED-PDUS");
                     m_INCLUDED_PDUS = value;
                     return;
                 }
@@ -101,7 +101,7 @@ namespace fx
                 ClearChoice(value == null ? "" : "COMPLETE_FRAME");
                 if (value != null)
                 {
-                    SetElementName(value, "COMPLETE_FRAME");
+                    SetElementName(value, "COMPLETE-FRAME");
                     m_COMPLETE_FRAME = value;
                     return;
                 }
