@@ -33,7 +33,6 @@ namespace LiquidTechnologies.Runtime
 		internal readonly string m_namespace;
 		internal ItemKind m_kind;
 		internal bool m_mandatory;
-		internal bool m_collection;
 		internal bool m_choice;
 		internal XmlObjectBase.XmlElementType m_elementType;
 		internal Type m_classType;
@@ -51,24 +50,22 @@ namespace LiquidTechnologies.Runtime
 			m_namespace = ns;
 		}
 
-		internal void Cls(XmlObjectBase.XmlElementType elementType, Type classType, bool mandatory, bool collection, bool choice)
+		internal void Cls(XmlObjectBase.XmlElementType elementType, Type classType, bool mandatory, bool choice)
 		{
 			m_kind = ItemKind.Cls;
 			m_elementType = elementType;
 			m_classType = classType;
 			m_mandatory = mandatory;
-			m_collection = collection;
 			m_choice = choice;
 		}
 
-		internal void Enum(Type enumClass, string fromString, string toString, bool mandatory, bool collection, bool choice)
+		internal void Enum(Type enumClass, string fromString, string toString, bool mandatory, bool choice)
 		{
 			m_kind = ItemKind.Enum;
 			m_enumClass = enumClass;
 			m_fromString = fromString;
 			m_toString = toString;
 			m_mandatory = mandatory;
-			m_collection = collection;
 			m_choice = choice;
 		}
 
@@ -89,7 +86,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoSeqClsOptAttribute(string name, string ns, XmlObjectBase.XmlElementType elementType, Type classType) : base(name, ns)
 		{
-			Cls(elementType, classType, false, false, false);
+			Cls(elementType, classType, false, false);
 		}
 	}
 
@@ -98,7 +95,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoSeqClsMndAttribute(string name, string ns, XmlObjectBase.XmlElementType elementType, Type classType, bool option) : base(name, ns)
 		{
-			Cls(elementType, classType, true, false, false);
+			Cls(elementType, classType, true, false);
 		}
 	}
 
@@ -107,7 +104,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoSeqClsColAttribute(string name, string ns, XmlObjectBase.XmlElementType elementType) : base(name, ns)
 		{
-			Cls(elementType, null, false, true, false);
+			Cls(elementType, null, false, false);
 		}
 	}
 
@@ -116,7 +113,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoChoiceClsOptAttribute(string name, string ns, XmlObjectBase.XmlElementType elementType, Type classType) : base(name, ns)
 		{
-			Cls(elementType, classType, false, false, true);
+			Cls(elementType, classType, false, true);
 		}
 	}
 
@@ -125,7 +122,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoChoiceClsColAttribute(string name, string ns, XmlObjectBase.XmlElementType elementType) : base(name, ns)
 		{
-			Cls(elementType, null, false, true, true);
+			Cls(elementType, null, false, true);
 		}
 	}
 
@@ -134,7 +131,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoSeqAbsClsColAttribute(string name, string ns, XmlObjectBase.XmlElementType elementType) : base(name, ns)
 		{
-			Cls(elementType, null, false, true, false);
+			Cls(elementType, null, false, false);
 			m_kind = ItemKind.AbsCls;
 		}
 	}
@@ -144,7 +141,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoSeqAbsClsMndAttribute(string name, string ns, XmlObjectBase.XmlElementType elementType, Type classFactoryType, string createObjectMethod) : base(name, ns)
 		{
-			Cls(elementType, null, true, false, false);
+			Cls(elementType, null, true, false);
 			m_kind = ItemKind.AbsCls;
 			m_factoryType = classFactoryType;
 			m_factoryMethod = createObjectMethod;
@@ -156,7 +153,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoSeqEnumMndAttribute(string name, string ns, string option, Type enumClass, string fromStringMethod, string toStringMethod, string defaultValue) : base(name, ns)
 		{
-			Enum(enumClass, fromStringMethod, toStringMethod, true, false, false);
+			Enum(enumClass, fromStringMethod, toStringMethod, true, false);
 		}
 	}
 
@@ -165,7 +162,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoSeqEnumOptAttribute(string name, string ns, bool optional, string option, Type enumClass, string fromStringMethod, string toStringMethod, string defaultValue) : base(name, ns)
 		{
-			Enum(enumClass, fromStringMethod, toStringMethod, false, false, false);
+			Enum(enumClass, fromStringMethod, toStringMethod, false, false);
 		}
 	}
 
@@ -174,7 +171,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoChoiceEnumOptAttribute(string name, string ns, bool optional, string option, Type enumClass, string fromStringMethod, string toStringMethod, string defaultValue) : base(name, ns)
 		{
-			Enum(enumClass, fromStringMethod, toStringMethod, false, false, true);
+			Enum(enumClass, fromStringMethod, toStringMethod, false, true);
 		}
 	}
 
@@ -183,7 +180,7 @@ namespace LiquidTechnologies.Runtime
 	{
 		public ElementInfoSeqEnumColAttribute(string name, string ns) : base(name, ns)
 		{
-			Enum(null, null, null, false, true, false);
+			Enum(null, null, null, false, false);
 		}
 	}
 
@@ -193,7 +190,6 @@ namespace LiquidTechnologies.Runtime
 		public ElementInfoSeqPrimColAttribute(string name, string ns) : base(name, ns)
 		{
 			m_kind = ItemKind.Prim;
-			m_collection = true;
 		}
 	}
 
@@ -262,7 +258,7 @@ namespace LiquidTechnologies.Runtime
 
 		public AttributeInfoEnumAttribute(string name, string ns, bool optional, Type enumClass, string fromStringMethod, string toStringMethod, string defaultValue) : base(name, ns)
 		{
-			Enum(enumClass, fromStringMethod, toStringMethod, false, false, false);
+			Enum(enumClass, fromStringMethod, toStringMethod, false, false);
 		}
 	}
 

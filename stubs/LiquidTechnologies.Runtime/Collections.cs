@@ -25,9 +25,7 @@ namespace LiquidTechnologies.Runtime
 	/// <summary>What the reader and the writer need of a collection, whatever its item type.</summary>
 	internal interface IXmlCollection
 	{
-		string ElementName { get; }
 		int MinOccurs { get; }
-		bool IsPseudoElement { get; }
 		IEnumerable Items { get; }
 		void AddItem(object item);
 		/// <summary>Creates the object for an item element (a generated object, or the class that the factory picks).</summary>
@@ -45,14 +43,12 @@ namespace LiquidTechnologies.Runtime
 	{
 		private readonly List<T> m_items = new List<T>();
 		internal readonly string m_elementName;
-		internal readonly string m_targetNamespace;
 		internal readonly int m_minOccurs;
 		internal readonly int m_maxOccurs;
 
 		protected XmlTemplatedCollectionBase(string elementName, string targetNamespace, int minOccurs, int maxOccurs)
 		{
 			m_elementName = elementName;
-			m_targetNamespace = targetNamespace;
 			m_minOccurs = minOccurs;
 			m_maxOccurs = maxOccurs;
 		}
@@ -100,9 +96,7 @@ namespace LiquidTechnologies.Runtime
 		{
 		}
 
-		string IXmlCollection.ElementName { get { return m_elementName; } }
 		int IXmlCollection.MinOccurs { get { return m_minOccurs; } }
-		bool IXmlCollection.IsPseudoElement { get { return IsPseudoElement; } }
 		IEnumerable IXmlCollection.Items { get { return m_items; } }
 		void IXmlCollection.AddItem(object item) { Add((T)item); }
 		object IXmlCollection.CreateItem(XmlElement element, SerializationContext context) { return CreateItem(element, context); }
@@ -113,11 +107,6 @@ namespace LiquidTechnologies.Runtime
 		internal virtual MethodInfo FactoryMethod
 		{
 			get { return null; }
-		}
-
-		internal virtual bool IsPseudoElement
-		{
-			get { return false; }
 		}
 
 		internal virtual object CreateItem(XmlElement element, SerializationContext context)
@@ -151,11 +140,6 @@ namespace LiquidTechnologies.Runtime
 		{
 			if (item != null && !m_isPseudoElement)
 				item.SetElementName(item, m_elementName);
-		}
-
-		internal override bool IsPseudoElement
-		{
-			get { return m_isPseudoElement; }
 		}
 	}
 
