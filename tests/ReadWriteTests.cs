@@ -104,6 +104,22 @@ namespace fibex4flexrayLib.Tests
 			Assert.Contains("<fx:SEQUENCE-NUMBER>3</fx:SEQUENCE-NUMBER>", written);
 		}
 
+		[Fact]
+		public void AChildOfAnotherChoiceMemberStartsTheNextItemOrContinuesTheSequenceBranch()
+		{
+			fx.FIBEX fibex = Sample.Read();
+
+			fx.PDU_TIMINGS timings = ((fx.CHANNEL_TYPE)fibex.ELEMENTS.CHANNELS.CHANNEL[1]).PDU_TRIGGERINGS.PDU_TRIGGERING[0].TIMINGS;
+			Assert.Equal(new[] { "EVENT-CONTROLLED-TIMING", "CYCLIC-TIMING" }, timings.PDU_TIMINGS_Group.Select(g => g.ChoiceSelectedElement));
+			fx.PDU_REQ_TYPE_Choice requirement = fibex.REQUIREMENTS.PDU_REQS.PDU_REQ[0].PDU_REQ_TYPE_Choice;
+			Assert.Null(requirement.OUTPUT);
+			Assert.Equal("PT_ENGINE", requirement.PDU_REQ_TYPE_Choice_Seq.INPUT.PDU_TRIGGERING_REFS.PDU_TRIGGERING_REF[0].ID_REF);
+			Assert.Equal("PT_BRAKE", requirement.PDU_REQ_TYPE_Choice_Seq.OUTPUT.PDU_TRIGGERING_REFS.PDU_TRIGGERING_REF[0].ID_REF);
+			string written = fibex.ToXml();
+			Assert.True(written.IndexOf("<fx:EVENT-CONTROLLED-TIMING>") < written.IndexOf("<fx:CYCLIC-TIMING>"));
+			Assert.True(written.IndexOf("<fx:INPUT>") < written.IndexOf("<fx:OUTPUT>"));
+		}
+
 		[Theory]
 		[InlineData("", "<fx:CODING-REF ID-REF='C'/><fx:COLOR/>", typeof(LtException), "fx:COLOR")]
 		[InlineData("SIZE='1'", "<fx:CODING-REF ID-REF='C'/>", typeof(LtException), "SIZE")]

@@ -62,7 +62,9 @@ namespace LiquidTechnologies.Runtime
 		private static bool Place(XmlObjectBase target, XmlElement child, SerializationContext context, Dictionary<XmlObjectBase, HashSet<XmlItem>> seen)
 		{
 			HashSet<XmlItem> met = Seen(seen, target);
-			foreach (XmlItem item in XmlClassInfo.Get(target.GetType()).m_elements.Where(i => !i.m_alias))
+			bool chosen = met.Any(i => i.m_info.m_choice);
+			// once a choice is made, a child of another member of it belongs to the next item of the group, not to this one
+			foreach (XmlItem item in XmlClassInfo.Get(target.GetType()).m_elements.Where(i => !i.m_alias && !(chosen && i.m_info.m_choice && !met.Contains(i))))
 			{
 				XmlItemInfoAttribute info = item.m_info;
 				if (IsPseudo(item))
