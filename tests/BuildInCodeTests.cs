@@ -37,6 +37,32 @@ namespace fibex4flexrayLib.Tests
 		}
 
 		[Fact]
+		public void ClustersWriteTheirChildrenInSchemaOrderAndCheckEachFacetOnItsOwnElement()
+		{
+			foreach (fx.ICLUSTER_TYPE cluster in new fx.ICLUSTER_TYPE[] { new fx.CLUSTER_TYPE(), new flexray.CLUSTER_TYPE() })
+			{
+				cluster.ID = "C";
+				cluster.SHORT_NAME = "Backbone";
+				cluster.LONG_NAME.Add(new TALRETRA.LONG_NAME());
+				cluster.DESC.Add(new TALRETRA.DESC());
+				cluster.CHANNEL_REFS = new fx.CHANNEL_REFSA();
+				cluster.CHANNEL_REFS.CHANNEL_REF.Add(new fx.CHANNEL_REF());
+				cluster.CHANNEL_REFS.CHANNEL_REF[0].ID_REF = "CH";
+				cluster.MEDIUM = fx.Enumerations.CLUSTER_TYPE_MEDIUM.ELECTRICAL;
+				cluster.NUMBER_OF_CYCLES = 64;
+
+				string written = cluster.GetBase().ToXml();
+				int[] positions = new[] { "SHORT-NAME", "LONG-NAME", "DESC", "SPEED", "PROTOCOL", "CHANNEL-REFS", "MEDIUM", "NUMBER-OF-CYCLES" }
+					.Select(name => written.IndexOf(":" + name)).ToArray();
+				Assert.DoesNotContain(-1, positions);
+				Assert.Equal(positions.OrderBy(p => p), positions);
+				Assert.Throws<LtInvalidValueException>(() => cluster.PROTOCOL_VERSION = new string('1', 129));
+				Assert.Throws<LtInvalidValueException>(() => cluster.NUMBER_OF_CYCLES = 0);
+				Assert.Throws<LtInvalidValueException>(() => cluster.SHORT_NAME = "Back-bone");
+			}
+		}
+
+		[Fact]
 		public void SettingOneChoiceClearsTheOthers()
 		{
 			flexray.KEY_SLOT_USAGE usage = new flexray.KEY_SLOT_USAGE();

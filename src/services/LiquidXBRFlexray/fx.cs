@@ -210,19 +210,6 @@ namespace flexray {
 
 		#region Child Elements
 
-        protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> m_LONG_NAME;
-
-        //--------- Child Element : LONG-NAME
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LONG-NAME", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
-            public fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return(m_LONG_NAME);
-            }
-        }
-
-        // --------------------------------------------------------------------
-
 
         protected string m_SHORT_NAME;
 
@@ -236,8 +223,21 @@ namespace flexray {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)(value));
-                CheckElementRestriction((int)1, (object)value);
+                CheckElementRestriction((int)0, (object)value);
                 m_SHORT_NAME = value;
+            }
+        }
+
+        // --------------------------------------------------------------------
+
+        protected fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> m_LONG_NAME;
+
+        //--------- Child Element : LONG-NAME
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LONG-NAME", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+            public fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return(m_LONG_NAME);
             }
         }
 

@@ -254,6 +254,80 @@ namespace fx
 			}
 		}
 
+		/// <summary>Provides access to LONG_NAME</summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LONG-NAME", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return m_LONG_NAME;
+			}
+		}
+
+		/// <summary>Provides access to DESC</summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DESC", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return m_DESC;
+			}
+		}
+
+		/// <summary>Provides access to ELEMENT_REVISIONS</summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ELEMENT-REVISIONS", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ELEMENT_REVISIONS))]
+		public ELEMENT_REVISIONS ELEMENT_REVISIONS
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return m_ELEMENT_REVISIONS;
+			}
+
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				bool o = (object)value == null;
+				if (o)
+				{
+					m_ELEMENT_REVISIONS = null;
+				}
+				else
+				{
+					SetElementName(value, "ELEMENT-REVISIONS");
+					m_ELEMENT_REVISIONS = value;
+				}
+			}
+		}
+
+		/// <summary>Provides access to PRODUCT_REF</summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PRODUCT-REF", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PRODUCT_REF))]
+		public PRODUCT_REF PRODUCT_REF
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return m_PRODUCT_REF;
+			}
+
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				bool o = (object)value == null;
+				if (o)
+				{
+					m_PRODUCT_REF = null;
+				}
+				else
+				{
+					SetElementName(value, "PRODUCT-REF");
+					m_PRODUCT_REF = value;
+				}
+			}
+		}
+
 		/// <summary>Provides access to SPEED</summary>
 		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SPEED", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedLong, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "10000000")]
 		public ulong SPEED
@@ -342,7 +416,7 @@ namespace fx
 				}
 				else
 				{
-					this.CheckElementRestriction(5, value);
+					this.CheckElementRestriction(9, value);
 					value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 					m_PROTOCOL_VERSION = value;
 				}
@@ -395,9 +469,35 @@ namespace fx
 				}
 				else
 				{
-					this.CheckElementRestriction(7, value);
+					this.CheckElementRestriction(11, value);
 					value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 					m_PHYSICAL_VERSION = value;
+				}
+			}
+		}
+
+		/// <summary>Provides access to CHANNEL_REFS</summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CHANNEL-REFS", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CHANNEL_REFSA))]
+		public CHANNEL_REFSA CHANNEL_REFS
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return m_CHANNEL_REFS;
+			}
+
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			set
+			{
+				bool o = (object)value == null;
+				if (o)
+				{
+					m_CHANNEL_REFS = null;
+				}
+				else
+				{
+					SetElementName(value, "CHANNEL-REFS");
+					m_CHANNEL_REFS = value;
 				}
 			}
 		}
@@ -438,7 +538,7 @@ namespace fx
 				}
 				else
 				{
-					this.CheckElementRestriction(9, value);
+					this.CheckElementRestriction(14, value);
 					m_NUMBER_OF_CYCLES = value;
 				}
 			}
@@ -470,106 +570,6 @@ namespace fx
 		#endregion
 
 		#region Class Members 
-
-		/// <summary>Provides access to LONG_NAME</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LONG-NAME", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
-		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME
-		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get
-			{
-				return m_LONG_NAME;
-			}
-		}
-
-		/// <summary>Provides access to DESC</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DESC", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
-		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC
-		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get
-			{
-				return m_DESC;
-			}
-		}
-
-		/// <summary>Provides access to ELEMENT_REVISIONS</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ELEMENT-REVISIONS", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ELEMENT_REVISIONS))]
-		public ELEMENT_REVISIONS ELEMENT_REVISIONS
-		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get
-			{
-				return m_ELEMENT_REVISIONS;
-			}
-
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			set
-			{
-				bool o = (object)value == null;
-				if (o)
-				{
-					m_ELEMENT_REVISIONS = null;
-				}
-				else
-				{
-					SetElementName(value, "ELEMENT-REVISIONS");
-					m_ELEMENT_REVISIONS = value;
-				}
-			}
-		}
-
-		/// <summary>Provides access to PRODUCT_REF</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PRODUCT-REF", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PRODUCT_REF))]
-		public PRODUCT_REF PRODUCT_REF
-		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get
-			{
-				return m_PRODUCT_REF;
-			}
-
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			set
-			{
-				bool o = (object)value == null;
-				if (o)
-				{
-					m_PRODUCT_REF = null;
-				}
-				else
-				{
-					SetElementName(value, "PRODUCT-REF");
-					m_PRODUCT_REF = value;
-				}
-			}
-		}
-
-		/// <summary>Provides access to CHANNEL_REFS</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CHANNEL-REFS", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CHANNEL_REFSA))]
-		public CHANNEL_REFSA CHANNEL_REFS
-		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get
-			{
-				return m_CHANNEL_REFS;
-			}
-
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			set
-			{
-				bool o = (object)value == null;
-				if (o)
-				{
-					m_CHANNEL_REFS = null;
-				}
-				else
-				{
-					SetElementName(value, "CHANNEL-REFS");
-					m_CHANNEL_REFS = value;
-				}
-			}
-		}
 
 		/// <summary>Provides access to MANUFACTURER_EXTENSION</summary>
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MANUFACTURER_CLUSTER_EXTENSION))]
