@@ -77,6 +77,16 @@ namespace fibex4flexrayLib.Tests
 		}
 
 		[Fact]
+		public void AnElementTakenOutOfADocumentWritesItsOwnNameAsRoot()
+		{
+			fx.FIBEX fibex = Sample.Read();
+
+			Assert.StartsWith("<fx:ECU ", fibex.ELEMENTS.ECUS.ECU[0].ToXml().Split('\n')[1]);
+			Assert.StartsWith("<fx:SIGNAL ", fibex.ELEMENTS.SIGNALS.SIGNAL[0].ToXml().Split('\n')[1]);
+			Assert.StartsWith("<fx:FRAME-TRIGGERING ", ((flexray.CHANNEL_TYPE)fibex.ELEMENTS.CHANNELS.CHANNEL[0]).FRAME_TRIGGERINGS.FRAME_TRIGGERING[0].ToXml().Split('\n')[1]);
+		}
+
+		[Fact]
 		public void AbstractElementsBecomeTheClassThatXsiTypeNames()
 		{
 			fx.FIBEX fibex = Sample.Read();

@@ -20,7 +20,7 @@ namespace fx
         #region Init() 
         protected override void Init()
         {
-            m_SIGNAL_REF = new fibex4flexrayLib.XmlObjectCollection<SIGNAL_REFA>("SIGNAL_REFSSIGNAL_REFClassType", "http://www.asam.net/xml/fbx", 1, -1, false);
+            m_SIGNAL_REF = new fibex4flexrayLib.XmlObjectCollection<SIGNAL_REFA>("SIGNAL-REF", "http://www.asam.net/xml/fbx", 1, -1, false);
         }
         #endregion
     

@@ -21,7 +21,7 @@ namespace fx
         protected override void Init()
         {
             m_EXTENT = null;
-            m_SIGNAL = new fibex4flexrayLib.XmlObjectCollection<SIGNAL_TYPE>("SIGNALS_SIGNALClassType", "http://www.asam.net/xml/fbx", 1, -1, false);
+            m_SIGNAL = new fibex4flexrayLib.XmlObjectCollection<SIGNAL_TYPE>("SIGNAL", "http://www.asam.net/xml/fbx", 1, -1, false);
         }
         #endregion
     

@@ -22,7 +22,7 @@ namespace fx
         protected fibex4flexrayLib.XmlObjectCollection<ECU_TYPE> m_ECU;
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Init() {m_EXTENT = null;m_ECU = new fibex4flexrayLib.XmlObjectCollection<ECU_TYPE>("http://www.asam.net/xml/fbx","http://www.asam.net/xml/fbx",1,-1,false);}
+        protected override void Init() {m_EXTENT = null;m_ECU = new fibex4flexrayLib.XmlObjectCollection<ECU_TYPE>("ECU","http://www.asam.net/xml/fbx",1,-1,false);}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override System.Object Clone()

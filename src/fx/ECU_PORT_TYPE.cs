@@ -28,7 +28,7 @@ namespace fx
         protected override void Init()
         {
             m_ID = "";
-            m_DESC = new XmlObjectCollection<TALRETRA.DESC>("", "http://www.asam.net/xml", 0, -1, false);
+            m_DESC = new XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
             m_FRAME_TRIGGERING_REF = new FRAME_TRIGGERING_REF("FRAME_TRIGGERING_REF");
             m_ECU_PORT_TYPE_Choice = new ECU_PORT_TYPE_Choice("ECU_PORT_TYPE_Choice");
             m_MANUFACTURER_EXTENSION = null;

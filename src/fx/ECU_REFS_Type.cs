@@ -20,7 +20,7 @@ namespace fx
         protected fibex4flexrayLib.XmlObjectCollection<ECU_REF> m_ECU_REF;
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Init() {m_ECU_REF = new fibex4flexrayLib.XmlObjectCollection<ECU_REF>("http://www.asam.net/xml/fbx","http://www.asam.net/xml/fbx",1,-1,false);}
+        protected override void Init() {m_ECU_REF = new fibex4flexrayLib.XmlObjectCollection<ECU_REF>("ECU-REF","http://www.asam.net/xml/fbx",1,-1,false);}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override System.Object Clone()

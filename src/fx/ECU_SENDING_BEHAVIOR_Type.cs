@@ -20,7 +20,7 @@ namespace fx
         protected fibex4flexrayLib.XmlObjectCollection<ECU_SENDING_BEHAVIOR_TYPE> m_ECU_SENDING_BEHAVIOR;
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Init() {m_ECU_SENDING_BEHAVIOR = new fibex4flexrayLib.XmlObjectCollection<ECU_SENDING_BEHAVIOR_TYPE>("http://www.asam.net/xml/fbx","http://www.asam.net/xml/fbx",1,-1,false);}
+        protected override void Init() {m_ECU_SENDING_BEHAVIOR = new fibex4flexrayLib.XmlObjectCollection<ECU_SENDING_BEHAVIOR_TYPE>("ECU-SENDING-BEHAVIOR","http://www.asam.net/xml/fbx",1,-1,false);}
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override System.Object Clone()

@@ -16,7 +16,7 @@ public partial class FUNCTION_OUTPUT_PORTS : XmlCommonBase
 
    protected override void Init()
    {
-      m_OUTPUT_PORT = new XmlObjectCollection<FUNC_PORT_TYPE>( "OUTPUT_PORT" ,"http://www.asam.net/xml/fbx", 1, -1, false  );
+      m_OUTPUT_PORT = new XmlObjectCollection<FUNC_PORT_TYPE>( "OUTPUT-PORT" ,"http://www.asam.net/xml/fbx", 1, -1, false  );
    }
 
    public override object Clone()

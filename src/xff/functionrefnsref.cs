@@ -16,7 +16,7 @@ public partial class FUNCTION_REFSB : XmlCommonBase
 
    protected override void Init()
    {
-      m_FUNCTION_REF = new XmlObjectCollection<FUNCTION_REF>( "FUNCTION_REF" ,"http://www.asam.net/xml/fbx", 1, -1, false  );
+      m_FUNCTION_REF = new XmlObjectCollection<FUNCTION_REF>( "FUNCTION-REF" ,"http://www.asam.net/xml/fbx", 1, -1, false  );
    }
 
    public override object Clone()

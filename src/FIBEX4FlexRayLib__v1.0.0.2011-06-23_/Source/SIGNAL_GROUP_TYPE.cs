@@ -42,8 +42,8 @@ namespace fx
 			m_ID = "";
 			m_OID = null;
 			m_SHORT_NAME = "";
-			m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("urn:X-conrec:names:tc:fibex:1.0:LONG-NAME","http://www.asam.net/xml", 0, -1, false);
-			m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("urn:X-conrec:names:tc:fibex:1.0:DESC","http://www.asam.net/xml", 0, -1, false);
+			m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME","http://www.asam.net/xml", 0, -1, false);
+			m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC","http://www.asam.net/xml", 0, -1, false);
 			m_ELEMENT_REVISIONS = null;
 			m_PRODUCT_REF = null;
 			m_BIT_LENGTH = null;

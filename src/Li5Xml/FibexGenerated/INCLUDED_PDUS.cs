@@ -33,7 +33,7 @@ namespace fx
         protected override void Init()
         {
 			// smart_collection: INCLUDED_PDU
-			m_INCLUDED_PDU = new fibex4flexrayLib.XmlObjectCollection<fx.INCLUDED_PDU_TYPE>("http://www.asam.net/xml/fbx", "http://www.asam.net/xml/fbx", 1, -1, false);
+			m_INCLUDED_PDU = new fibex4flexrayLib.XmlObjectCollection<fx.INCLUDED_PDU_TYPE>("INCLUDED-PDU", "http://www.asam.net/xml/fbx", 1, -1, false);
         }
 
         //

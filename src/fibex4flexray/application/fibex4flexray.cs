@@ -44,8 +44,8 @@ namespace fx
 			m_ID = @"";
 			m_OID = null;
 			m_SHORT_NAME = @"";
-			m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("http://www.asam.net/xml", "", 0, -1, false);
-			m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("http://www.asam.net/xml", "", 0, -1, false);
+			m_LONG_NAME = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME>("LONG-NAME", "", 0, -1, false);
+			m_DESC = new fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC>("DESC", "", 0, -1, false);
 			m_VENDOR_NAME = null;
 			m_CHIP_NAME = null;
 			m_TERMINATION_IMPEDANCE = null;

@@ -30,7 +30,7 @@ namespace fx
 		protected override void Init()
 		{
 			Registration.RegistrationIndicator = 0;
-			m_FRAME_TRIGGERING = new XmlObjectCollection<FRAME_TRIGGERING_TYPE>(@"http://www.asam.net/xml/fbx", @"http://www.asam.net/xml/fbx", 1, -1, false);
+			m_FRAME_TRIGGERING = new XmlObjectCollection<FRAME_TRIGGERING_TYPE>(@"FRAME-TRIGGERING", @"http://www.asam.net/xml/fbx", 1, -1, false);
 		}
 		/// <summary> 
 		/// Creates a deep copy of this object
