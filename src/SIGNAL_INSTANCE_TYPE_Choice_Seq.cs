@@ -16,17 +16,27 @@ public partial class SIGNAL_INSTANCE_TYPE_Choice_Seq : XmlCommonBase
     {
     }
 
+    #region Fields
+    protected ushort?                                m_BIT_POSITION;
+    protected bool                                   m_IS_HIGH_LOW_BYTE_ORDER;
+    #endregion
+
     #region Init and Clone Methods
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     protected override void Init()
     {
+      m_BIT_POSITION = null;
+      m_IS_HIGH_LOW_BYTE_ORDER = false;
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public override object Clone()
     {
       SIGNAL_INSTANCE_TYPE_Choice_Seq c = new SIGNAL_INSTANCE_TYPE_Choice_Seq(_elementName);
+
+      c.m_BIT_POSITION = m_BIT_POSITION;
+      c.m_IS_HIGH_LOW_BYTE_ORDER = m_IS_HIGH_LOW_BYTE_ORDER;
 
       return c;
     }
@@ -39,6 +49,36 @@ public partial class SIGNAL_INSTANCE_TYPE_Choice_Seq : XmlCommonBase
       get
       {
         return @"http://www.asam.net/xml/fbx";
+      }
+    }
+
+    [ElementInfoSeqPrimMndAttribute("BIT-POSITION", "http://www.asam.net/xml/fbx", (string)null, Conversions.ConversionType.UnsignedShort, (string)null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
+    public ushort? BIT_POSITION
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      get
+      {
+        return m_BIT_POSITION;
+      }
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      set
+      {
+        m_BIT_POSITION = value;
+      }
+    }
+
+    [ElementInfoSeqPrimMndAttribute("IS-HIGH-LOW-BYTE-ORDER", "http://www.asam.net/xml/fbx", (string)null, Conversions.ConversionType.Boolean, (string)null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
+    public bool IS_HIGH_LOW_BYTE_ORDER
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      get
+      {
+        return m_IS_HIGH_LOW_BYTE_ORDER;
+      }
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      set
+      {
+        m_IS_HIGH_LOW_BYTE_ORDER = value;
       }
     }
     #endregion

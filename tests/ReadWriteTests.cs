@@ -49,6 +49,9 @@ namespace fibex4flexrayLib.Tests
 			fx.PDU_TYPE pdu = fibex.ELEMENTS.PDUS.PDU[0];
 			Assert.Equal(fx.Enumerations.PDUTYPE.APPLICATION, pdu.PDU_TYPEA);
 			Assert.Equal("SIG_RPM", pdu.PDU_TYPE_Type_Seq_Choice.SIGNAL_INSTANCES.SIGNAL_INSTANCE[0].SIGNAL_REF.ID_REF);
+			fx.SIGNAL_INSTANCE_TYPE_Choice_Seq placed = pdu.PDU_TYPE_Type_Seq_Choice.SIGNAL_INSTANCES.SIGNAL_INSTANCE[1].SIGNAL_INSTANCE_TYPE_Choice.SIGNAL_INSTANCE_TYPE_Choice_Seq;
+			Assert.Equal((ushort)16, placed.BIT_POSITION);
+			Assert.True(placed.IS_HIGH_LOW_BYTE_ORDER);
 			fx.SIGNAL_TYPE signal = fibex.ELEMENTS.SIGNALS.SIGNAL[0];
 			Assert.Equal("COD_RPM", signal.CODING_REF.ID_REF);
 			Assert.Equal("2", signal.PRIORITY.ToString());
