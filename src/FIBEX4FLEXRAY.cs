@@ -206,7 +206,7 @@ namespace TALRETRA
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            this.m_COMPU_SCALES = new TALRETRA.COMPU_SCALES(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2954));
+            this.m_COMPU_SCALES = null;
             this.m_COMPU_DEFAULT_VALUE = null;
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using LiquidTechnologies.Runtime;
 using Xunit;
@@ -77,6 +78,19 @@ namespace fibex4flexrayLib.Tests
 			Assert.Contains("<flexray:COLD-START-ATTEMPTS>8</flexray:COLD-START-ATTEMPTS>", written);
 			Assert.Contains(":type=\"flexray:CLUSTER-TYPE\"", written);
 			Assert.Equal(written, Sample.Read(written).ToXml());
+		}
+
+		[Fact]
+		public void AnAbsentOptionalElementIsNotWrittenBack()
+		{
+			string xml = File.ReadAllText(Sample.Path);
+			int start = xml.IndexOf("<ho:COMPU-SCALES>"), end = xml.IndexOf("</ho:COMPU-SCALES>") + "</ho:COMPU-SCALES>".Length;
+			fx.FIBEX fibex = Sample.Read(xml.Substring(0, start) + "<ho:COMPU-DEFAULT-VALUE><ho:V>0</ho:V></ho:COMPU-DEFAULT-VALUE>" + xml.Substring(end));
+
+			Assert.Null(fibex.PROCESSING_INFORMATION.CODINGS.CODING[0].COMPU_METHODS.COMPU_METHOD[0].COMPU_INTERNAL_TO_PHYS.COMPU_SCALES);
+			string written = fibex.ToXml();
+			Assert.DoesNotContain("COMPU-SCALES", written);
+			Assert.Contains("<ho:COMPU-DEFAULT-VALUE>", written);
 		}
 
 		[Fact]
