@@ -226,7 +226,7 @@ namespace LiquidTechnologies.Runtime
 		}
 	}
 
-	/// <summary>An XML attribute with a simple value; without the optional flag it is mandatory.</summary>
+	/// <summary>An XML attribute with a simple value.</summary>
 	[AttributeUsage(AttributeTargets.Property)]
 	public class AttributeInfoPrimitiveAttribute : XmlItemInfoAttribute
 	{
@@ -235,7 +235,6 @@ namespace LiquidTechnologies.Runtime
 			string minExclusive, string maxExclusive, long totalDigits, long fractionDigits, long length, string fixedValue)
 			: this(name, ns, false, conversion, formatOverride, whitespace, pattern, minLength, maxLength, minInclusive, maxInclusive, minExclusive, maxExclusive, totalDigits, fractionDigits, length, fixedValue)
 		{
-			m_mandatory = true;
 		}
 
 		public AttributeInfoPrimitiveAttribute(string name, string ns, bool optional, Conversions.ConversionType conversion, string formatOverride,
@@ -246,14 +245,13 @@ namespace LiquidTechnologies.Runtime
 		}
 	}
 
-	/// <summary>An XML attribute with an enumeration value; without the optional flag it is mandatory.</summary>
+	/// <summary>An XML attribute with an enumeration value.</summary>
 	[AttributeUsage(AttributeTargets.Property)]
 	public class AttributeInfoEnumAttribute : XmlItemInfoAttribute
 	{
 		public AttributeInfoEnumAttribute(string name, string ns, Type enumClass, string fromStringMethod, string toStringMethod, string defaultValue)
 			: this(name, ns, false, enumClass, fromStringMethod, toStringMethod, defaultValue)
 		{
-			m_mandatory = true;
 		}
 
 		public AttributeInfoEnumAttribute(string name, string ns, bool optional, Type enumClass, string fromStringMethod, string toStringMethod, string defaultValue) : base(name, ns)
