@@ -169,7 +169,7 @@ namespace LiquidTechnologies.Runtime
 
 		internal override MethodInfo FactoryMethod
 		{
-			get { return m_classFactoryType.GetMethod(m_createObjectMethod, BindingFlags.Public | BindingFlags.Static); }
+			get { return XmlObjectReader.FactoryMethod(m_classFactoryType, m_createObjectMethod); }
 		}
 	}
 

@@ -181,13 +181,19 @@ namespace LiquidTechnologies.Runtime
 		/// <summary>Creates an abstract element's object through the class factory method that the element's info names.</summary>
 		internal static object CreateAbstract(Type factoryType, string method, XmlElement element, SerializationContext context)
 		{
-			MethodInfo create = factoryType.GetMethod(method, BindingFlags.Public | BindingFlags.Static);
+			MethodInfo create = FactoryMethod(factoryType, method);
 			if (create == null)
 				throw new LtException("The class factory " + factoryType.FullName + " has no method " + method);
 			object created = Invoke(create, element, context);
 			if (created == null)
 				throw new LtException("No class is known for the element '" + element.Name + "' of type '" + element.GetAttribute("type", ClassFactoryHelper.XsiNamespace) + "'");
 			return created;
+		}
+
+		/// <summary>The public static class factory method of that name, or null.</summary>
+		internal static MethodInfo FactoryMethod(Type factoryType, string method)
+		{
+			return factoryType == null ? null : factoryType.GetMethod(method, BindingFlags.Public | BindingFlags.Static);
 		}
 
 		internal static object EnumFromString(Type enumClass, string method, string text, string name)
@@ -364,7 +370,7 @@ namespace LiquidTechnologies.Runtime
 				return;
 			}
 			writer.WriteStartElement(Prefix(context, item.m_info.m_namespace), item.m_info.m_name, item.m_info.m_namespace);
-			MethodInfo factory = collection != null ? collection.FactoryMethod : item.m_info.m_factoryType != null ? item.m_info.m_factoryType.GetMethod(item.m_info.m_factoryMethod, BindingFlags.Public | BindingFlags.Static) : null;
+			MethodInfo factory = collection != null ? collection.FactoryMethod : XmlObjectReader.FactoryMethod(item.m_info.m_factoryType, item.m_info.m_factoryMethod);
 			XmlObjectInfoAttribute type = XmlClassInfo.Get(target.GetType()).m_objectInfo;
 			if (factory != null && type != null && DefaultType(factory) != target.GetType())
 			{
