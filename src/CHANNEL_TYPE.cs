@@ -276,7 +276,6 @@ namespace flexray
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqEnumOptAttribute("FLEXRAY-CHANNEL-NAME", "http://www.asam.net/xml/fbx/flexray", true, null, typeof(Enumerations), "CHANNEL_TYPE_FLEXRAY_CHANNEL_NAMEFromString", "CHANNEL_TYPE_FLEXRAY_CHANNEL_NAMEToString", null)]
 		public Enumerations.CHANNEL_TYPE_FLEXRAY_CHANNEL_NAME FLEXRAY_CHANNEL_NAME_Forward
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

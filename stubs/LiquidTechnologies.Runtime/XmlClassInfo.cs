@@ -13,8 +13,6 @@ namespace LiquidTechnologies.Runtime
 	{
 		internal PropertyInfo m_property;
 		internal XmlItemInfoAttribute m_info;
-		/// <summary>Another property of the class describes the same element before this one: this one is read and written through it.</summary>
-		internal bool m_alias;
 	}
 
 	/// <summary>The element-info properties, the attribute-info properties and the text content of a generated class.</summary>
@@ -48,10 +46,7 @@ namespace LiquidTechnologies.Runtime
 				else if (info is AttributeInfoPrimitiveAttribute || info is AttributeInfoEnumAttribute)
 					m_attributes.Add(item);
 				else
-				{
-					item.m_alias = m_elements.Any(e => e.m_info.m_name == info.m_name && e.m_info.m_namespace == info.m_namespace);
 					m_elements.Add(item);
-				}
 			}
 		}
 

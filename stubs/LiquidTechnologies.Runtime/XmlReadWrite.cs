@@ -64,7 +64,7 @@ namespace LiquidTechnologies.Runtime
 			HashSet<XmlItem> met = Seen(seen, target);
 			bool chosen = met.Any(i => i.m_info.m_choice);
 			// once a choice is made, a child of another member of it belongs to the next item of the group, not to this one
-			foreach (XmlItem item in XmlClassInfo.Get(target.GetType()).m_elements.Where(i => !i.m_alias && !(chosen && i.m_info.m_choice && !met.Contains(i))))
+			foreach (XmlItem item in XmlClassInfo.Get(target.GetType()).m_elements.Where(i => !(chosen && i.m_info.m_choice && !met.Contains(i))))
 			{
 				XmlItemInfoAttribute info = item.m_info;
 				if (IsPseudo(item))
@@ -139,7 +139,7 @@ namespace LiquidTechnologies.Runtime
 		private static void CheckMandatory(XmlObjectBase target, string elementName, Dictionary<XmlObjectBase, HashSet<XmlItem>> seen)
 		{
 			HashSet<XmlItem> met = Seen(seen, target);
-			foreach (XmlItem item in XmlClassInfo.Get(target.GetType()).m_elements.Where(i => !i.m_alias))
+			foreach (XmlItem item in XmlClassInfo.Get(target.GetType()).m_elements)
 			{
 				if (item.m_info.m_choice && !met.Contains(item))
 					continue;
@@ -330,7 +330,7 @@ namespace LiquidTechnologies.Runtime
 			}
 			if (info.m_text != null)
 				writer.WriteString(WriteValue(info.m_text.m_info, info.m_text.m_property.GetValue(target)) ?? "");
-			foreach (XmlItem item in info.m_elements.Where(i => !i.m_alias))
+			foreach (XmlItem item in info.m_elements)
 			{
 				XmlItemInfoAttribute element = item.m_info;
 				object value = item.m_property.GetValue(target);
