@@ -110,7 +110,7 @@ namespace fx
 				}
 				else
 				{
-					this.SetElementName((global::LiquidTechnologies.Runtime.XmlObjectBase)value, "MANUFACTURER_EXTENSION");
+					this.SetElementName((global::LiquidTechnologies.Runtime.XmlObjectBase)value, "MANUFACTURER-EXTENSION");
 					this.m_MANUFACTURER_EXTENSION = (MANUFACTURER_PDU_INSTANCE_EXTENSION)value;
 				}
 				
