@@ -38,8 +38,6 @@ namespace fibex4flexrayLib.Tests
 				Assert.Equal(texts.Length, texts.Distinct().Count());
 				foreach (string text in texts)
 					Assert.Equal(text, toString.Invoke(null, new[] { fromString.Invoke(null, new object[] { text }) }));
-				if (fromString.ReturnType == typeof(TALRETRA.Enumerations.COMPU_CATEGORY))
-					continue; // its FromString reads unknown text as IDENTICAL
 				TargetInvocationException refused = Assert.Throws<TargetInvocationException>(() => fromString.Invoke(null, new object[] { "no such value" }));
 				Assert.IsType<LtInvalidValueException>(refused.InnerException);
 			}

@@ -324,7 +324,7 @@ namespace TALRETRA
             }
             else
             {
-                COMPU_CATEGORYFromStringRet = Enumerations.COMPU_CATEGORY.IDENTICAL;
+                throw new LiquidTechnologies.Runtime.LtInvalidValueException("Invalid value of enumType " + enumValue + " in TALRETRA.COMPU_CATEGORYFromString");
             }
 
             return COMPU_CATEGORYFromStringRet;
