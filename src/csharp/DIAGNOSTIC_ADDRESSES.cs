@@ -144,7 +144,7 @@ public	class	DIAGNOSTIC_ADDRESSES	:	global::fibex4flexrayLib.XmlCommonBase
 
       {
 
-      	SetElementName(value, "RESPONSE_ADDRESS"); // OPT COMPLEX
+      	SetElementName(value, "RESPONSE-ADDRESS"); // OPT COMPLEX
 
       }
 
@@ -180,7 +180,7 @@ public	class	DIAGNOSTIC_ADDRESSES	:	global::fibex4flexrayLib.XmlCommonBase
 
       {
 
-      	SetElementName(value, "TP_ADDRESS_REFS"); // OPT COMPLEX
+      	SetElementName(value, "TP-ADDRESS-REFS"); // OPT COMPLEX
 
       }
 
