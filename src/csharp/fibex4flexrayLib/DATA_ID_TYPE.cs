@@ -49,7 +49,7 @@ namespace fx
         {
             get { return "http://www.asam.net/xml/fbx";  }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("DATA-ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String ID
         {
             get { return m_ID; }
