@@ -46,7 +46,7 @@ namespace fx
             
             if (DATA_IDS != null)
             {
-				clonedItem.m_DATA_IDS = m_DATA_IDS;
+				clonedItem.m_DATA_IDS = (DATA_IDS)m_DATA_IDS.Clone();
 		    }
             
 
