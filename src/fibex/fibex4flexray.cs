@@ -33,6 +33,7 @@ namespace fx
 		public override object Clone()
 		{
 			INCLUDED_PDU_TYPE _new = new INCLUDED_PDU_TYPE(_elementName);
+			_new.m_ID = m_ID;
 			_new.m_PDU_TRIGGERING_REF = null;
 			if (m_PDU_TRIGGERING_REF != null)
 			{
