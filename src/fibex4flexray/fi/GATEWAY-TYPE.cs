@@ -161,7 +161,7 @@ namespace fx
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
                 this.CheckElementRestriction(0, value);
                 this.m_SHORT_NAME = value;
             }
