@@ -36,6 +36,7 @@ namespace fx
     public override Object Clone()
     {
       INCLUDED_SIGNAL_TYPE copy = new INCLUDED_SIGNAL_TYPE(_elementName);
+      copy.m_ID = m_ID;
       copy.m_SIGNAL_INSTANCE_REF = null;
       if (m_SIGNAL_INSTANCE_REF != null)
         copy.m_SIGNAL_INSTANCE_REF = (SIGNAL_INSTANCE_REF)m_SIGNAL_INSTANCE_REF.Clone();
