@@ -29,7 +29,7 @@ namespace fx
         {
             m_ID = "";
             m_DESC = new XmlObjectCollection<TALRETRA.DESC>("DESC", "http://www.asam.net/xml", 0, -1, false);
-            m_FRAME_TRIGGERING_REF = new FRAME_TRIGGERING_REF("FRAME_TRIGGERING_REF");
+            m_FRAME_TRIGGERING_REF = new FRAME_TRIGGERING_REF("FRAME-TRIGGERING-REF");
             m_ECU_PORT_TYPE_Choice = new ECU_PORT_TYPE_Choice("ECU_PORT_TYPE_Choice");
             m_MANUFACTURER_EXTENSION = null;
         }
@@ -140,7 +140,7 @@ namespace fx
             {
                 if (value != null)
                 {
-                    SetElementName(value, "MANUFACTURER_EXTENSION");
+                    SetElementName(value, "MANUFACTURER-EXTENSION");
                     m_MANUFACTURER_EXTENSION = value;
                     return;
                 }
