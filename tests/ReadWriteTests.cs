@@ -101,6 +101,9 @@ namespace fibex4flexrayLib.Tests
 			Assert.StartsWith("<fx:ECU ", fibex.ELEMENTS.ECUS.ECU[0].ToXml().Split('\n')[1]);
 			Assert.StartsWith("<fx:SIGNAL ", fibex.ELEMENTS.SIGNALS.SIGNAL[0].ToXml().Split('\n')[1]);
 			Assert.StartsWith("<fx:FRAME-TRIGGERING ", ((flexray.CHANNEL_TYPE)fibex.ELEMENTS.CHANNELS.CHANNEL[0]).FRAME_TRIGGERINGS.FRAME_TRIGGERING[0].ToXml().Split('\n')[1]);
+			Assert.StartsWith("<fx:FRAME-TRIGGERING-REF ", new fx.ECU_PORT_TYPE().FRAME_TRIGGERING_REF.ToXml().Split('\n')[1]);
+			fx.COMPOSITE_TYPE composite = new fx.COMPOSITE_TYPE { PRODUCT_REF = new fx.PRODUCT_REF() };
+			Assert.StartsWith("<fx:PRODUCT-REF ", composite.PRODUCT_REF.ToXml().Split('\n')[1]);
 		}
 
 		[Fact]

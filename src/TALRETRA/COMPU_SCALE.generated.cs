@@ -114,7 +114,7 @@ namespace TALRETRA {
                     m_LOWER_LIMIT = null;
                     return ;
                 }
-                SetElementName(value, @"http://asam.net/xml");
+                SetElementName(value, @"LOWER-LIMIT");
                 m_LOWER_LIMIT = value;
             }
         }
@@ -132,7 +132,7 @@ namespace TALRETRA {
                     m_UPPER_LIMIT = null;
                     return ;
                 }
-                SetElementName(value, @"http://asam.net/xml");
+                SetElementName(value, @"UPPER-LIMIT");
                 m_UPPER_LIMIT = value;
             }
         }

@@ -109,7 +109,7 @@ namespace TALRETRA {
                     m_COMPU_CONST = null;
                     return ;
                 }
-                SetElementName(value, @"http://asam.net/xml");
+                SetElementName(value, @"COMPU-CONST");
                 m_COMPU_CONST = value;
             }
         }
@@ -128,7 +128,7 @@ namespace TALRETRA {
                     m_COMPU_RATIONAL_COEFFS = null;
                     return ;
                 }
-                SetElementName(value, @"http://asam.net/xml");
+                SetElementName(value, @"COMPU-RATIONAL-COEFFS");
                 m_COMPU_RATIONAL_COEFFS = value;
             }
         }

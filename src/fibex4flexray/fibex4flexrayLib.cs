@@ -105,7 +105,7 @@ namespace fx
         protected override void Init() {
             m_ID = "";
             m_SIGNAL_INSTANCE_TYPE_Choice = new SIGNAL_INSTANCE_TYPE_Choice("SIGNAL_INSTANCE_TYPE_Choice");
-            m_SIGNAL_REF = new SIGNAL_REFA("SIGNAL_REF");
+            m_SIGNAL_REF = new SIGNAL_REFA("SIGNAL-REF");
             m_SIGNAL_UPDATE_BIT_POSITION = null;
             m_MANUFACTURER_EXTENSION = null;
         }
@@ -158,7 +158,7 @@ namespace fx
                     Throw_IfPropertyIsNull(value, "SIGNAL_REF");
                     bool _valueIsNotEmpty = (value != null);
                     if (_valueIsNotEmpty)
-                        SetElementName(value, "SIGNAL_REF");
+                        SetElementName(value, "SIGNAL-REF");
                     m_SIGNAL_REF = value;
                 }
             }
@@ -190,7 +190,7 @@ namespace fx
                     m_MANUFACTURER_EXTENSION = null;
                 } else
                 {
-                    SetElementName(value, "MANUFACTURER_EXTENSION");
+                    SetElementName(value, "MANUFACTURER-EXTENSION");
                     m_MANUFACTURER_EXTENSION = value;
                 } }
         }

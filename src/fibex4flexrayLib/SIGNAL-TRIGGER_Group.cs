@@ -20,7 +20,7 @@ namespace fx
         protected override void Init()
         {
             m_SIGNAL_STATE = Enumerations.EXECUTE_CONDITION_SIGNAL_STATE_TYPE.VALUE_CHANGED;
-            m_SIGNAL_INSTANCE_REF = new SIGNAL_INSTANCE_REF("SIGNAL_TRIGGER_GroupSIGNALINSTANCEREFElementName");
+            m_SIGNAL_INSTANCE_REF = new SIGNAL_INSTANCE_REF("SIGNAL-INSTANCE-REF");
         }
         #endregion
     

@@ -36,7 +36,7 @@ namespace fx
 			// auto_property: ID
 		    m_ID = string.Empty;
 			// element: PDU_REF
-			m_PDU_REF = new fx.PDU_REF("http://www.asam.net/xml/fbx");
+			m_PDU_REF = new fx.PDU_REF("PDU-REF");
 				// element: MANUFACTURER_EXTENSION
 			m_MANUFACTURER_EXTENSION = null;
         }

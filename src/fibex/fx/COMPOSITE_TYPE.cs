@@ -169,7 +169,7 @@ public partial class COMPOSITE_TYPE : fibex4flexrayLib.XmlCommonBase , IREVISED_
 			}
 			else
 			{
-				SetElementName(value, "http://www.asam.net/xml/fbx");
+				SetElementName(value, "ELEMENT-REVISIONS");
 			}
 			m_ELEMENT_REVISIONS=value;
 		}
@@ -192,7 +192,7 @@ public partial class COMPOSITE_TYPE : fibex4flexrayLib.XmlCommonBase , IREVISED_
 			}
 			else
 			{
-				SetElementName(value, "http://www.asam.net/xml/fbx");
+				SetElementName(value, "PRODUCT-REF");
 			}
 			m_PRODUCT_REF=value;
 		}
@@ -258,7 +258,7 @@ public partial class COMPOSITE_TYPE : fibex4flexrayLib.XmlCommonBase , IREVISED_
 			}
 			else
 			{
-				SetElementName(value, "http://www.asam.net/xml/fbx");
+				SetElementName(value, "MANUFACTURER-EXTENSION");
 			}
 			m_MANUFACTURER_EXTENSION=value;
 		}

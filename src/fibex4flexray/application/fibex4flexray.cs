@@ -290,7 +290,7 @@ namespace fx
 					m_MANUFACTURER_EXTENSION = null;
 					return;
 				}
-				SetElementName(value, "http://www.asam.net/xml/fbx:MANUFACTURER-EXTENSION");
+				SetElementName(value, "MANUFACTURER-EXTENSION");
 				m_MANUFACTURER_EXTENSION = value;
 			}
 		}
