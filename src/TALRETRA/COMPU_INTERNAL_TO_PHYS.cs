@@ -1,7 +1,7 @@
 namespace TALRETRA
 {
 
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)1, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "COMPU-DEFAULT-VALUE", "http://www.asam.net/xml", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPU-DEFAULT-VALUE", "http://www.asam.net/xml", true, false, false)]
     public partial class COMPU_DEFAULT_VALUE : fibex4flexrayLib.XmlCommonBase
     {
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -52,7 +52,7 @@ namespace TALRETRA
                 return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("V", "http://www.asam.net/xml", true, (string)null, (LiquidTechnologies.Runtime.Conversions.ConversionType)12, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)3, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
+        [LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("V", "http://www.asam.net/xml", true, (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.xsdDouble, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
         public double? V
         {
             [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -74,7 +74,7 @@ namespace TALRETRA
                 }
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("VT", "http://www.asam.net/xml", true, (string)null, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
+        [LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("VT", "http://www.asam.net/xml", true, (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
         public string VT
         {
             [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -121,7 +121,7 @@ namespace TALRETRA
         }
     }
 
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "COMPU-DENOMINATOR", "http://www.asam.net/xml", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPU-DENOMINATOR", "http://www.asam.net/xml", true, false, false)]
     public partial class COMPU_DENOMINATOR : fibex4flexrayLib.XmlCommonBase
     {
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -139,7 +139,7 @@ namespace TALRETRA
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            this.m_V = new fibex4flexrayLib.XmlSimpleTypeCollection<double>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2812), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282), (LiquidTechnologies.Runtime.Conversions.ConversionType)12, 1, -1, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)3, new LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1L, -1L, "", "", "", "", -1L, -1L, -1L));
+            this.m_V = new fibex4flexrayLib.XmlSimpleTypeCollection<double>(hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2812), hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282), LiquidTechnologies.Runtime.Conversions.ConversionType.xsdDouble, 1, -1, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, new LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1L, -1L, "", "", "", "", -1L, -1L, -1L));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -187,7 +187,7 @@ namespace TALRETRA
         }
     }
 
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "COMPU-INTERNAL-TO-PHYS", "http://www.asam.net/xml", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPU-INTERNAL-TO-PHYS", "http://www.asam.net/xml", true, false, false)]
     public partial class COMPU_INTERNAL_TO_PHYS : fibex4flexrayLib.XmlCommonBase
     {
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -236,7 +236,7 @@ namespace TALRETRA
                 return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(2282);
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPU-SCALES", "http://www.asam.net/xml", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(COMPU_SCALES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPU-SCALES", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPU_SCALES))]
         public COMPU_SCALES COMPU_SCALES
         {
             [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -258,7 +258,7 @@ namespace TALRETRA
                 }
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPU-DEFAULT-VALUE", "http://www.asam.net/xml", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(COMPU_DEFAULT_VALUE))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPU-DEFAULT-VALUE", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPU_DEFAULT_VALUE))]
         public COMPU_DEFAULT_VALUE COMPU_DEFAULT_VALUE
         {
             [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

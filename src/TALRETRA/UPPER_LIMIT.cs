@@ -103,7 +103,7 @@ namespace TALRETRA
         /// A concrete C# property that acts as the base class&apos;s
         ///value so that you can examine and set the data of this class.
         ///</summary>
-        [PrimitiveValueInfoAttribute((ConversionType)12, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(ConversionType.xsdDouble, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public double PrimitiveValue
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

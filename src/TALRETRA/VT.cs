@@ -78,7 +78,7 @@ namespace TALRETRA
         /// A concrete C# property that acts as the base class&apos;s
         ///value so that you can examine and set the data of this class.
         ///</summary>
-        [PrimitiveValueInfoAttribute((ConversionType)23, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,6 +1,6 @@
 namespace flexray {
 
-[LiquidTechnologies.Runtime.XmlObjectInfo((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "CONNECTOR-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONNECTOR-TYPE", "http://www.asam.net/xml/fbx/flexray", true, true, false)]
 public partial class CONNECTOR_TYPE : fibex4flexrayLib.XmlCommonBase, fx.ICONNECTOR_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable {
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	public CONNECTOR_TYPE() : this("CONNECTOR-TYPE") {
@@ -57,7 +57,7 @@ return hkH23o1pMnwKcWVpE4.f188sjMsjw9IHXGPeB.vCEEmwKrv(5600);
 }
 
 }
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)3, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 public string ID {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -70,7 +70,7 @@ m_ID = value;
 }
 
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("CHANNEL-REF", "http://www.asam.net/xml/fbx", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(fx.CHANNEL_REF), false)]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("CHANNEL-REF", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(fx.CHANNEL_REF), false)]
 public fx.CHANNEL_REF CHANNEL_REF {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -83,7 +83,7 @@ m_CHANNEL_REF = value;
 }
 
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONTROLLER-REF", "http://www.asam.net/xml/fbx", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(fx.CONTROLLER_REF))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONTROLLER-REF", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(fx.CONTROLLER_REF))]
 public fx.CONTROLLER_REF CONTROLLER_REF {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -99,7 +99,7 @@ m_CONTROLLER_REF = value;
 }
 
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INPUTS", "http://www.asam.net/xml/fbx", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(fx.INPUTS))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INPUTS", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(fx.INPUTS))]
 public fx.INPUTS INPUTS {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -116,7 +116,7 @@ m_INPUTS = value;
 }
 
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OUTPUTS", "http://www.asam.net/xml/fbx", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(fx.OUTPUTS))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OUTPUTS", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(fx.OUTPUTS))]
 public fx.OUTPUTS OUTPUTS {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -133,7 +133,7 @@ m_OUTPUTS = value;
 }
 
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(fx.MANUFACTURER_CONNECTOR_EXTENSION))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(fx.MANUFACTURER_CONNECTOR_EXTENSION))]
 public fx.MANUFACTURER_CONNECTOR_EXTENSION MANUFACTURER_EXTENSION {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -150,7 +150,7 @@ m_MANUFACTURER_EXTENSION = value;
 }
 
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("WAKE-UP-CHANNEL", "http://www.asam.net/xml/fbx/flexray", null, (LiquidTechnologies.Runtime.Conversions.ConversionType)24, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)3, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("WAKE-UP-CHANNEL", "http://www.asam.net/xml/fbx/flexray", null, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 public bool WAKE_UP_CHANNEL {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {

@@ -42,7 +42,7 @@ namespace fx
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("ID-REF","",(Conversions.ConversionType)23,null,(WhitespaceUtils.WhitespaceRule)3,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitiveAttribute("ID-REF","",Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1,null)]
         public String ID_REF
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

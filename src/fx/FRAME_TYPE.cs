@@ -2,7 +2,7 @@ using LiquidTechnologies.Runtime;
 using System;
 
 namespace fx {
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "FRAME-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FRAME-TYPE", "http://www.asam.net/xml/fbx", true, true, false)]
 	public partial class FRAME_TYPE : fibex4flexrayLib.XmlCommonBase, IREVISED_ELEMENT_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, INAMED_ELEMENT_TYPE {
 		public FRAME_TYPE() : this("FRAME-TYPE") {
 		}
@@ -74,7 +74,7 @@ namespace fx {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID {
 			get {
 				return m_ID;
@@ -85,7 +85,7 @@ namespace fx {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "http://www.asam.net/xml", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "http://www.asam.net/xml", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string OID {
 			get {
 				return m_OID;
@@ -101,7 +101,7 @@ namespace fx {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "http://www.asam.net/xml", null, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "http://www.asam.net/xml", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME {
 			get {
 				return m_SHORT_NAME;
@@ -113,21 +113,21 @@ namespace fx {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LONG-NAME", "http://www.asam.net/xml", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LONG-NAME", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.LONG_NAME> LONG_NAME {
 			get {
 				return m_LONG_NAME;
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DESC", "http://www.asam.net/xml", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DESC", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC {
 			get {
 				return m_DESC;
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ELEMENT-REVISIONS", "http://www.asam.net/xml/fbx", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(ELEMENT_REVISIONS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ELEMENT-REVISIONS", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ELEMENT_REVISIONS))]
 		public ELEMENT_REVISIONS ELEMENT_REVISIONS {
 			get {
 				return m_ELEMENT_REVISIONS;
@@ -142,7 +142,7 @@ namespace fx {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PRODUCT-REF", "http://www.asam.net/xml/fbx", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(PRODUCT_REF))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PRODUCT-REF", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PRODUCT_REF))]
 		public PRODUCT_REF PRODUCT_REF {
 			get {
 				return m_PRODUCT_REF;
@@ -157,7 +157,7 @@ namespace fx {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("BYTE-LENGTH", "http://www.asam.net/xml/fbx", null, (LiquidTechnologies.Runtime.Conversions.ConversionType)9, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("BYTE-LENGTH", "http://www.asam.net/xml/fbx", null, LiquidTechnologies.Runtime.Conversions.ConversionType.Uint32, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public uint BYTE_LENGTH {
 			get {
 				return m_BYTE_LENGTH;
@@ -177,7 +177,7 @@ namespace fx {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PDU-INSTANCES", "http://www.asam.net/xml/fbx", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(PDU_INSTANCES))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PDU-INSTANCES", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PDU_INSTANCES))]
 		public PDU_INSTANCES PDU_INSTANCES {
 			get {
 				return m_PDU_INSTANCES;
@@ -192,7 +192,7 @@ namespace fx {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(MANUFACTURER_FRAME_EXTENSION))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MANUFACTURER-EXTENSION", "http://www.asam.net/xml/fbx", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MANUFACTURER_FRAME_EXTENSION))]
 		public MANUFACTURER_FRAME_EXTENSION MANUFACTURER_EXTENSION {
 			get {
 				return m_MANUFACTURER_EXTENSION;

@@ -53,7 +53,7 @@ namespace fx
 		/// <summary>
 		/// Gets the element INPUT_PORT as a collection
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("INPUT-PORT", @"http://www.asam.net/xml/fbx", 0)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("INPUT-PORT", @"http://www.asam.net/xml/fbx", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public fibex4flexrayLib.XmlObjectCollection<fx.FUNC_PORT_TYPE> INPUT_PORT
 		{
 			get { return m_INPUT_PORT;}

@@ -92,7 +92,7 @@ namespace fx
 		/// <summary>
 		/// Gets the element DESC as a collection
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DESC", @"http://www.asam.net/xml", 0)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DESC", @"http://www.asam.net/xml", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public fibex4flexrayLib.XmlObjectCollection<TALRETRA.DESC> DESC
 		{
 			get { return m_DESC;}

@@ -98,7 +98,7 @@ namespace fx
 			/// <summary>
         /// Gets or sets the attribute ID variable
         /// </summary>
-		[AttributeInfoPrimitive("ID", "", (Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID
         {
 	        get
@@ -114,7 +114,7 @@ namespace fx
 			/// <summary>
         /// Gets or sets the attribute OID variable
         /// </summary>
-		[AttributeInfoPrimitive("OID", "http://www.asam.net/xml", true, (Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "http://www.asam.net/xml", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
 	        get
@@ -136,7 +136,7 @@ namespace fx
 			/// <summary>
         /// Gets or sets the element SHORT-NAME variable
         /// </summary>
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "http://www.asam.net/xml", null, (Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "http://www.asam.net/xml", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z0-9_]+", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
 	        get
