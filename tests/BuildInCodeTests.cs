@@ -7,7 +7,7 @@ using Xunit;
 
 namespace fibex4flexrayLib.Tests
 {
-	/// <summary>Jobs 3 and 4: building a document in code with the setters' checks, and deep copies; the rules they rest on.</summary>
+	/// <summary>Building a document in code with the setters' checks, and deep copies; the rules they rest on.</summary>
 	public class BuildInCodeTests
 	{
 		[Fact]

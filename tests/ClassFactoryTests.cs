@@ -5,7 +5,7 @@ using Xunit;
 
 namespace fibex4flexrayLib.Tests
 {
-	/// <summary>Jobs 7 and 8: fibex4flexrayLib.ClassFactory, and Registration at start-up.</summary>
+	/// <summary>fibex4flexrayLib.ClassFactory, and Registration at start-up.</summary>
 	public class ClassFactoryTests
 	{
 		[Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace fibex4flexrayLib.Tests
 {
-	/// <summary>Job 5: every Enumerations class converts each value to its XML text and back, and refuses unknown text.</summary>
+	/// <summary>Every Enumerations class converts each value to its XML text and back, and refuses unknown text.</summary>
 	public class EnumerationsTests
 	{
 		public static TheoryData<Type> EnumerationClasses()

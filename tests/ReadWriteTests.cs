@@ -6,7 +6,7 @@ using Xunit;
 
 namespace fibex4flexrayLib.Tests
 {
-	/// <summary>Jobs 1, 2 and 6: reading a FIBEX document into the classes, writing it back, abstract elements by xsi:type.</summary>
+	/// <summary>Reading a FIBEX document into the classes, writing it back, abstract elements by xsi:type.</summary>
 	public class ReadWriteTests
 	{
 		[Fact]
